@@ -18,9 +18,9 @@ internal partial class Module1 {
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+    internal static unsafe void** __onexitbegin_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static unsafe delegate*<void>* __onexitend_app_domain;
+    internal static unsafe void** __onexitend_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static unsafe void* gcHandleCookie;
     [System.Runtime.CompilerServices.FixedAddressValueType]
@@ -1161,26 +1161,6 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     public static extern unsafe void* _getFiberPtrId();
-    [DllImport("???", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern void ThrowModuleLoadException(string p0, System.Exception p1);
-    [DllImport("???", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern void ThrowModuleLoadException(string p0);
-    [DllImport("???", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern void RaiseModuleLoadFailure();
-    [DllImport("???", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern void ThrowNestedModuleLoadException(System.Exception p0, System.Exception p1);
-    [DllImport("???", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern void RegisterDomainUnloadHandler(System.EventHandler p0);
     [DllImport("???", EntryPoint="_cexit", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -2191,7 +2171,7 @@ internal partial class Module1 {
             // is set to 32. Begin and end start equal, meaning an empty list.
             addr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             // The list pointer is stored encoded and must be decoded before use.
-            aip = (delegate*<void>*)(_encode_pointer(addr.ToPointer()));
+            aip = (void**)(_encode_pointer(addr.ToPointer()));
             aiq = aip;
             aio = 32U;
             result = 1;
@@ -2204,7 +2184,7 @@ internal partial class Module1 {
         if (EnsureCookieAndCheck() == isFirstInvocation) {
             System.IntPtr addr;
             addr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-            __onexitbegin_app_domain = (delegate*<void>*)(_encode_pointer(addr.ToPointer()));
+            __onexitbegin_app_domain = (void**)(_encode_pointer(addr.ToPointer()));
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = 32U;
         }

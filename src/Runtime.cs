@@ -1,0 +1,179 @@
+using System.Runtime.InteropServices;
+
+// The C++/CLI runtime's module start-up and shut-down state, and the managed helpers that the
+// decompiler declared as native.
+internal partial class Module1 {
+    // Per-process initializers have run.
+    internal static bool aib;
+    // Native initializers have run.
+    internal static bool aid;
+    // Native start-up was done by this module, so its clean-up is owed here too.
+    internal static bool aih;
+    // Module reference count.
+    internal static int aie;
+    // The module's atexit list: begin and end, both encoded, and its capacity. Entries are
+    // function pointers held as void*, as Mono does not take pointers to function pointers.
+    internal static unsafe void** aip;
+    internal static unsafe void** aiq;
+    internal static uint aio;
+    internal static uint __native_dllmain_reason = uint.MaxValue;
+    internal static uint __native_vcclrit_reason = uint.MaxValue;
+    internal static __enative_startup_state __native_startup_state;
+    internal static int ahe;
+    internal static qCleanupResources_midatec__dest_class__ resourceCleanupGuard;
+    [return: MarshalAs (UnmanagedType.U1)]
+    internal static bool apv() {
+        // The module has per-process initializers: its atexit list.
+        return true;
+    }
+    [return: MarshalAs (UnmanagedType.U1)]
+    internal static bool apw() {
+        // The module has native initializers: the resources and their clean-up guard.
+        return true;
+    }
+    internal static unsafe void aqm(b.LanguageSupport* __gc_this) {
+        OnDefaultAppDomainInitFailed(__gc_this);
+        SetHandleMessage((GCHandleRef*)(__gc_this), "The C++ module failed to load during appdomain initialization.\n");
+        cleanupProgress = b.Progress.State.Started;
+        _initatexit_app_domain();
+        cleanupProgress = b.Progress.State.Finished;
+        unloadProgress = b.Progress.State.Started;
+        RegisterUnloadEvents(__gc_this);
+        unloadProgress = b.Progress.State.Finished;
+        // Arming opens the guard again, so the next unload runs the exit callbacks once.
+        ResetExitCallbackGuard();
+        exitHandlersArmed = 1;
+    }
+    internal static unsafe void apy() {
+        if (!IsNativeStartupPending()) {
+            return;
+        }
+        registerProgress = b.Progress.State.Started;
+        if (apv() && !aib) {
+            _initatexit_m();
+            aib = true;
+        }
+        registerProgress = b.Progress.State.Finished;
+        startupProgress = b.Progress.State.Started;
+        if (apw() && !aid && __native_startup_state == __enative_startup_state.__uninitialized) {
+            __native_startup_state = __enative_startup_state.__initializing;
+            RegisterResources();
+            fixed (qCleanupResources_midatec__dest_class__* guard = &resourceCleanupGuard) {
+                ConstructCleanupGuard(guard);
+            }
+            _atexit_m(&DestroyResourceCleanupGuard);
+            __native_startup_state = __enative_startup_state.__initialized;
+            aid = true;
+            aih = true;
+        }
+        startupProgress = b.Progress.State.Finished;
+    }
+    internal static unsafe void DestroyResourceCleanupGuard() {
+        fixed (qCleanupResources_midatec__dest_class__* guard = &resourceCleanupGuard) {
+            RunCleanupGuard(guard);
+        }
+    }
+    internal static unsafe int _atexit_m(delegate*<void> func) {
+        bool locked = TryEnterCookieLock();
+        try {
+            void** end = (void**)_decode_pointer(aiq);
+            *end = (void*)func;
+            aiq = (void**)_encode_pointer(end + 1);
+        } finally {
+            if (locked) {
+                TryExitCookieLock();
+            }
+        }
+        return 0;
+    }
+    internal static void aqp() {
+        unsafe {
+            CleanupNativeRuntime(null);
+        }
+    }
+    internal static unsafe void arb(object value) {
+        gcHandleCookie = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(value)).ToPointer();
+    }
+    internal static object arc() {
+        System.ValueType handle = GetCookieTarget();
+        return handle == null ? null : ((System.Runtime.InteropServices.GCHandle)handle).Target;
+    }
+    internal static unsafe void ard() {
+        System.ValueType handle = GetCookieTarget();
+        if (handle != null) {
+            ((System.Runtime.InteropServices.GCHandle)handle).Free();
+            gcHandleCookie = null;
+        }
+    }
+    internal static unsafe void _exit_callback() {
+        RunExitList(ref aip, ref aiq);
+    }
+    internal static unsafe void _app_exit_callback() {
+        RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
+    }
+    internal static unsafe void RunExitList(ref void** encodedBegin, ref void** encodedEnd) {
+        // A list that was never made, or was already run, is null; it runs nothing.
+        if (encodedBegin == null) {
+            return;
+        }
+        void** begin = (void**)_decode_pointer(encodedBegin);
+        void** end = (void**)_decode_pointer(encodedEnd);
+        // The last registration runs first.
+        while (end != begin) {
+            end--;
+            ((delegate*<void>)(*end))();
+        }
+        Marshal.FreeHGlobal((System.IntPtr)begin);
+        encodedBegin = null;
+        encodedEnd = null;
+        ReleaseReference();
+    }
+    internal static void ThrowModuleLoadException(string p0, System.Exception p1) {
+        throw new System.TypeInitializationException(p0, p1);
+    }
+    internal static void ThrowModuleLoadException(string p0) {
+        throw new System.TypeInitializationException(p0, null);
+    }
+    internal static void RaiseModuleLoadFailure() {
+        throw new System.TypeInitializationException("The C++ module failed to load.\n", null);
+    }
+    internal static void ThrowNestedModuleLoadException(System.Exception p0, System.Exception p1) {
+        throw new System.TypeInitializationException(p1 == null ? "The C++ module failed to unload." : p1.Message, p0);
+    }
+    internal static void RegisterDomainUnloadHandler(System.EventHandler p0) {
+        System.AppDomain.CurrentDomain.DomainUnload += p0;
+        System.AppDomain.CurrentDomain.ProcessExit += p0;
+    }
+    /// <summary>
+    /// The start: the module start-up, then the application and the main window, until the event
+    /// loop ends. The unload handler then runs the exit callbacks and the resource clean-up.
+    /// </summary>
+    [System.STAThread]
+    internal static unsafe int Main(string[] args) {
+        b.LanguageSupport languageSupport;
+        AllocateHandle(&languageSupport);
+        try {
+            StartNativeModule(&languageSupport);
+        } finally {
+            FreeHandle(&languageSupport);
+        }
+        // QApplication keeps argc and argv for its lifetime, so both live in the arena.
+        string[] arguments = System.Environment.GetCommandLineArgs();
+        int* argc = (int*)qMalloc(4U);
+        *argc = arguments.Length;
+        sbyte** argv = (sbyte**)qMalloc((uint)((arguments.Length + 1) * sizeof(sbyte*)));
+        for (int i = 0; i < arguments.Length; i++) {
+            argv[i] = CString(arguments[i]);
+        }
+        argv[arguments.Length] = null;
+        QApplication* application = (QApplication*)@new(8U);
+        ConstructApplication(application, argc, argv, 0x040805);
+        MidaTec* window = NewMidaTec(null);
+        ShowWidget((QWidget*)window);
+        int result = ExecApplication();
+        DestroyMainWindow((QMainWindow*)window);
+        delete((void*)window);
+        DestroyApplication(application);
+        return result;
+    }
+}
