@@ -129,16 +129,17 @@ internal partial class Module1 {
         ReleaseReference();
     }
     internal static void ThrowModuleLoadException(string p0, System.Exception p1) {
-        throw new System.TypeInitializationException(p0, p1);
+        throw new System.Exception(p0, p1);
     }
     internal static void ThrowModuleLoadException(string p0) {
-        throw new System.TypeInitializationException(p0, null);
+        throw new System.Exception(p0);
     }
     internal static void RaiseModuleLoadFailure() {
-        throw new System.TypeInitializationException("The C++ module failed to load.\n", null);
+        throw new System.Exception("The C++ module failed to load.\n");
     }
     internal static void ThrowNestedModuleLoadException(System.Exception p0, System.Exception p1) {
-        throw new System.TypeInitializationException(p1 == null ? "The C++ module failed to unload." : p1.Message, p0);
+        // p0 made the start-up fail; p1 followed while undoing it.
+        throw new System.Exception("The C++ module failed to load, and undoing the start-up failed too: " + (p1 == null ? "a non-exception was thrown." : p1.Message), p0);
     }
     internal static void RegisterDomainUnloadHandler(System.EventHandler p0) {
         System.AppDomain.CurrentDomain.DomainUnload += p0;

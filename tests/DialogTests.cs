@@ -47,30 +47,19 @@ public unsafe class DialogTests {
     static int Step(FS2ProgDialog* dialog) => *(int*)((nint)dialog + 32);
     static int RunState(FS2ProgDialog* dialog) => *(int*)((nint)dialog + 36);
 
-    [Fact]
-    public void ProgramRunsEveryStepToTheEnd() {
+    [Theory]
+    [InlineData(1, 6)]
+    [InlineData(2, 5)]
+    public void ProgramAndVerifyRunEveryStepToTheEnd(int run, int steps) {
         string log = JtagTests.Plug("plain", "1");
         Gui.Run(() => {
             FS2ProgDialog* dialog = Module1.NewFs2ProgDialog(null);
-            Module1.ajn(dialog);
-            Ticks(dialog, 6);
-            Assert.Equal(6, Step(dialog));
+            if (run == 1) Module1.ajn(dialog); else Module1.ajo(dialog);
+            Ticks(dialog, steps);
+            Assert.Equal(steps, Step(dialog));
             Assert.Equal(0, RunState(dialog));
         });
-        Assert.Equal(JtagTests.ProgramRun, File.ReadAllLines(log));
-    }
-
-    [Fact]
-    public void VerifyRunsEveryStepToTheEnd() {
-        string log = JtagTests.Plug("plain", "1");
-        Gui.Run(() => {
-            FS2ProgDialog* dialog = Module1.NewFs2ProgDialog(null);
-            Module1.ajo(dialog);
-            Ticks(dialog, 5);
-            Assert.Equal(5, Step(dialog));
-            Assert.Equal(0, RunState(dialog));
-        });
-        Assert.Equal(JtagTests.VerifyRun, File.ReadAllLines(log));
+        Assert.Equal(run == 1 ? JtagTests.ProgramRun : JtagTests.VerifyRun, File.ReadAllLines(log));
     }
 
     [Theory]
