@@ -32,6 +32,8 @@ internal partial class Module1 {
         return true;
     }
     internal static unsafe void aqm(b.LanguageSupport* __gc_this) {
+        // The start-up stages, each under its own message: the default app-domain stage, this
+        // domain's atexit list, the unload events, and last the exit handlers are armed.
         OnDefaultAppDomainInitFailed(__gc_this);
         SetHandleMessage((GCHandleRef*)(__gc_this), "The C++ module failed to load during appdomain initialization.\n");
         cleanupProgress = b.Progress.State.Started;
@@ -45,6 +47,7 @@ internal partial class Module1 {
         exitHandlersArmed = 1;
     }
     internal static unsafe void apy() {
+        // The default app-domain stage: the per-process and native initializers, once a process.
         if (!IsNativeStartupPending()) {
             return;
         }
