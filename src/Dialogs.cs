@@ -185,10 +185,10 @@ internal partial class Module1 {
             if (step == steps) {
                 StopTimer((QTimer*)(*(int*)((nint)instance + 28)));
                 *(int*)((nint)instance + 36) = 0;
-                NativeToken ok_;
-                SetButtonFlag(&ok_, QMessageBox.StandardButton.Ok);
+                NativeToken buttons;
+                SetButtonFlag(&buttons, QMessageBox.StandardButton.Ok);
                 Tr(&text, "Dialog", run == 1 ? "Programming finished." : "Verify finished.");
-                ShowInformation((QWidget*)instance, &title, &text, &ok_, QMessageBox.StandardButton.NoButton);
+                ShowInformation((QWidget*)instance, &title, &text, &buttons, QMessageBox.StandardButton.NoButton);
                 ReleaseString(&text);
             }
         }

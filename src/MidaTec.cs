@@ -172,25 +172,23 @@ internal partial class Module1 {
             ReleaseString(&text);
         }
     }
-    internal static readonly string[] settingKeys = { "type", "mode", "custom", "value", "fs2path" };
     internal static unsafe void amt(MidaTec* instance) {
         nint ui = (nint)instance + 112;
         long settingsStorage;
         QSettings* settings = OpenSettings(&settingsStorage);
-        QString text;
         QVariant value;
-        int[] numbers = { GetCurrentIndex((QComboBox*)(*(int*)(ui + 16))), GetCurrentIndex((QComboBox*)(*(int*)(ui + 28))), (int)GetCheckState((QCheckBox*)(*(int*)(ui + 40))) };
-        for (int i = 0; i < 5; i++) {
-            if (i < 3) {
-                ConstructVariant(&value, numbers[i]);
-            } else {
-                ConstructVariant(&value, i == 3 ? GetLineEditText((QLineEdit*)(*(int*)(ui + 92)), &text) : (QString*)((nint)instance + 20));
-            }
-            ConstructString(&text, CString(settingKeys[i]));
-            SetSettingValue(settings, &text, &value);
-            ReleaseString(&text);
-            DestroyVariant(&value);
-        }
+        QString text;
+        ConstructVariant(&value, GetCurrentIndex((QComboBox*)(*(int*)(ui + 16))));
+        StoreSetting(settings, "type", &value);
+        ConstructVariant(&value, GetCurrentIndex((QComboBox*)(*(int*)(ui + 28))));
+        StoreSetting(settings, "mode", &value);
+        ConstructVariant(&value, (int)GetCheckState((QCheckBox*)(*(int*)(ui + 40))));
+        StoreSetting(settings, "custom", &value);
+        ConstructVariant(&value, GetLineEditText((QLineEdit*)(*(int*)(ui + 92)), &text));
+        ReleaseString(&text);
+        StoreSetting(settings, "value", &value);
+        ConstructVariant(&value, (QString*)((nint)instance + 20));
+        StoreSetting(settings, "fs2path", &value);
         DestroySettings(settings);
     }
     internal static unsafe QSettings* OpenSettings(long* storage) {
@@ -200,38 +198,50 @@ internal partial class Module1 {
         ReleaseString(&organization);
         return (QSettings*)storage;
     }
+    internal static unsafe void StoreSetting(QSettings* settings, string key, QVariant* value) {
+        QString name;
+        ConstructString(&name, CString(key));
+        SetSettingValue(settings, &name, value);
+        ReleaseString(&name);
+        DestroyVariant(value);
+    }
+    internal static unsafe void LoadSetting(QSettings* settings, string key, QVariant* value, QVariant* defaultValue) {
+        QString name;
+        ConstructString(&name, CString(key));
+        GetSettingValue(settings, value, &name, defaultValue);
+        ReleaseString(&name);
+        DestroyVariant(defaultValue);
+    }
+    internal static unsafe int LoadNumber(QSettings* settings, string key) {
+        QVariant value;
+        QVariant defaultValue;
+        ConstructVariant(&defaultValue, 0);
+        LoadSetting(settings, key, &value, &defaultValue);
+        int number = (int)VariantToUInt(&value, null);
+        DestroyVariant(&value);
+        return number;
+    }
+    internal static unsafe QString* LoadText(QSettings* settings, string key, QString* result) {
+        QVariant value;
+        QVariant defaultValue;
+        ConstructVariant(&defaultValue);
+        LoadSetting(settings, key, &value, &defaultValue);
+        VariantToString(&value, result);
+        DestroyVariant(&value);
+        return result;
+    }
     internal static unsafe void RestoreSettings(MidaTec* instance) {
         nint ui = (nint)instance + 112;
         long settingsStorage;
         QSettings* settings = OpenSettings(&settingsStorage);
-        QVariant value;
-        QVariant defaultValue;
         QString text;
-        for (int i = 0; i < 5; i++) {
-            ConstructString(&text, CString(settingKeys[i]));
-            if (i < 3) {
-                ConstructVariant(&defaultValue, 0);
-            } else {
-                ConstructVariant(&defaultValue);
-            }
-            GetSettingValue(settings, &value, &text, &defaultValue);
-            ReleaseString(&text);
-            if (i < 2) {
-                SetCurrentIndex((QComboBox*)(*(int*)(ui + (i == 0 ? 16 : 28))), (int)VariantToUInt(&value, null));
-            } else if (i == 2) {
-                SetCheckState((QCheckBox*)(*(int*)(ui + 40)), (Qt.CheckState)VariantToUInt(&value, null));
-            } else {
-                VariantToString(&value, &text);
-                if (i == 3) {
-                    SetLineEditText((QLineEdit*)(*(int*)(ui + 92)), &text);
-                } else {
-                    AssignString((QString*)((nint)instance + 20), &text);
-                }
-                ReleaseString(&text);
-            }
-            DestroyVariant(&value);
-            DestroyVariant(&defaultValue);
-        }
+        SetCurrentIndex((QComboBox*)(*(int*)(ui + 16)), LoadNumber(settings, "type"));
+        SetCurrentIndex((QComboBox*)(*(int*)(ui + 28)), LoadNumber(settings, "mode"));
+        SetCheckState((QCheckBox*)(*(int*)(ui + 40)), (Qt.CheckState)LoadNumber(settings, "custom"));
+        SetLineEditText((QLineEdit*)(*(int*)(ui + 92)), LoadText(settings, "value", &text));
+        ReleaseString(&text);
+        AssignString((QString*)((nint)instance + 20), LoadText(settings, "fs2path", &text));
+        ReleaseString(&text);
         DestroySettings(settings);
     }
 }
