@@ -220,7 +220,9 @@ STUB void *GetOpenFileName(void *result, void *parent, void *caption, void *dir,
                                                        QFileDialog::Options(options ? *options : 0)));
 }
 STUB int ShowWarning(void *parent, void *title, void *text, int button0, int button1) {
-    return QMessageBox::warning(widget(parent), str(title), str(text), QMessageBox::StandardButtons(button0 | button1));
+    // As Qt's two-button form: button0 is the button, button1 the default.
+    return QMessageBox::warning(widget(parent), str(title), str(text), QMessageBox::StandardButtons(button0),
+                                QMessageBox::StandardButton(button1));
 }
 STUB int ShowInformation(void *parent, void *title, void *text, const int *buttons, int defaultButton) {
     return QMessageBox::information(widget(parent), str(title), str(text), QMessageBox::StandardButtons(*buttons),
