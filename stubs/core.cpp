@@ -43,7 +43,7 @@ STUB void *ConstructString2(void *s, void *other) { return setStr(s, str(other))
 STUB void *ConstructString3(void *s) { return setStr(s, QString()); }
 STUB void ReleaseString(void *s) { freeRec<QString>(s); }
 STUB bool IsStringEmpty(void *s) { return str(s).isEmpty(); }
-STUB bool StringEquals(void *s, const char *text) { return str(s) == QString::fromUtf8(text); }
+STUB bool StringEquals(void *s, const char *text) { return str(s) == QString::fromLatin1(text); }
 STUB void *AssignString(void *s, void *other) {
     if (*static_cast<uint32_t *>(s))
         rec<QString>(s) = str(other);
