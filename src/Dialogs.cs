@@ -6,7 +6,7 @@ internal partial class Module1 {
     internal static int aboutDialogVtable;
     internal static unsafe QDialog* NewDialog(uint size, QWidget* parent, string title) {
         QDialog* instance = (QDialog*)@new(size);
-        NativeBlock flags;
+        QFlags<Qt.WindowType> flags;
         ResetWindowFlags(&flags, null);
         ConstructDialog(instance, parent, &flags);
         QString text;
@@ -16,7 +16,7 @@ internal partial class Module1 {
     }
     internal static unsafe QDialogButtonBox* NewButtonBox(nint ui, int offset, QWidget* parent, QDialogButtonBox.StandardButton buttons) {
         QDialogButtonBox* box = ConstructButtonBox((QDialogButtonBox*)NewUiObject(ui, offset, 20U), parent);
-        NativeRecord standardButtons;
+        QFlags<QDialogButtonBox.StandardButton> standardButtons;
         SetDialogButtonFlag(&standardButtons, buttons);
         SetStandardButtons(box, &standardButtons);
         return box;
@@ -28,7 +28,7 @@ internal partial class Module1 {
         return button;
     }
     internal static unsafe void AddToBox(QBoxLayout* box, void* widget) {
-        NativeCounter alignment;
+        QFlags<Qt.AlignmentFlag> alignment;
         ResetAlignmentFlags(&alignment, null);
         AddBoxWidget(box, (QWidget*)widget, 0, &alignment);
     }
@@ -62,7 +62,7 @@ internal partial class Module1 {
         QString directory;
         QString filter;
         QString fileName;
-        NativeMarker options;
+        QFlags<QFileDialog.Option> options;
         ResetFileDialogFlags(&options, null);
         Tr(&caption, "Dialog", "Select the FS2 file");
         GetLineEditText((QLineEdit*)(*(int*)((nint)instance + 24 + 4)), &directory);
@@ -185,7 +185,7 @@ internal partial class Module1 {
             if (step == steps) {
                 StopTimer((QTimer*)(*(int*)((nint)instance + 28)));
                 *(int*)((nint)instance + 36) = 0;
-                NativeToken buttons;
+                QFlags<QMessageBox.StandardButton> buttons;
                 SetButtonFlag(&buttons, QMessageBox.StandardButton.Ok);
                 Tr(&text, "Dialog", run == 1 ? "Programming finished." : "Verify finished.");
                 ShowInformation((QWidget*)instance, &title, &text, &buttons, QMessageBox.StandardButton.NoButton);
@@ -219,9 +219,9 @@ internal partial class Module1 {
         }
         *(int*)instance = aboutDialogVtable;
         nint ui = (nint)instance + 20;
-        NativeBlock flags;
+        QFlags<Qt.WindowType> flags;
         ResetWindowFlags(&flags, null);
-        NativeCursor conversion;
+        QFlags<Qt.ImageConversionFlag> conversion;
         SetConversionFlag(&conversion, Qt.ImageConversionFlag.AutoColor);
         QBoxLayout* layout = (QBoxLayout*)ConstructVBoxLayout((QVBoxLayout*)NewUiObject(ui, 12, 8U), (QWidget*)instance);
         QLabel* logo = ConstructLabel((QLabel*)NewUiObject(ui, 0, 20U), (QWidget*)instance, &flags);

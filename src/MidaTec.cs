@@ -5,7 +5,7 @@ internal partial class Module1 {
     internal static int midaTecVtable;
     internal static unsafe MidaTec* NewMidaTec(QWidget* parent) {
         MidaTec* instance = (MidaTec*)@new(236U);
-        NativeBlock flags;
+        QFlags<Qt.WindowType> flags;
         ResetWindowFlags(&flags, null);
         ConstructMainWindow((QMainWindow*)instance, parent, &flags);
         if (midaTecVtable == 0) {
@@ -28,9 +28,9 @@ internal partial class Module1 {
         nint ui = (nint)instance + 112;
         QWidget* window = (QWidget*)instance;
         QString text;
-        NativeBlock flags;
+        QFlags<Qt.WindowType> flags;
         ResetWindowFlags(&flags, null);
-        NativeCounter alignment;
+        QFlags<Qt.AlignmentFlag> alignment;
         ResetAlignmentFlags(&alignment, null);
         QIcon icon;
         ConstructString(&text, CString(":/logo.png"));

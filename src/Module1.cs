@@ -132,15 +132,15 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?ase@QDialogButtonBox@@QAAXQAW4Orientation@Qt@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe void SetStandardButtons(QDialogButtonBox* p0, NativeRecord* p1);
+    public static extern unsafe void SetStandardButtons(QDialogButtonBox* p0, QFlags<QDialogButtonBox.StandardButton>* p1);
     [DllImport("???", EntryPoint="?asf@QLabel@@QAA@PAVQWidget@@PBD@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QLabel* ConstructLabel(QLabel* p0, QWidget* p1, NativeBlock* p2);
+    public static extern unsafe QLabel* ConstructLabel(QLabel* p0, QWidget* p1, QFlags<Qt.WindowType>* p2);
     [DllImport("???", EntryPoint="?asg@QLabel@@QAAXTQAlignmentFlag@Qt@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe void SetLabelAlignment(QLabel* p0, NativeCounter* p1);
+    public static extern unsafe void SetLabelAlignment(QLabel* p0, QFlags<Qt.AlignmentFlag>* p1);
     [DllImport("???", EntryPoint="?ash@QLabel@@QAAXABV?$QFlags@W4AlignmentFlag@Qt@@@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -220,7 +220,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     [return: MarshalAs (UnmanagedType.U1)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe bool OpenFile(QFile* p0, NativeBuffer* p1);
+    public static extern unsafe bool OpenFile(QFile* p0, QFlags<QIODevice.OpenModeFlag>* p1);
     [DllImport("???", EntryPoint="?asy@QFile@@QAAXXZ", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -292,7 +292,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?atn@QStringList@@QAAXH@Z", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe void ProcessEvents(NativeSpan* p0);
+    public static extern unsafe void ProcessEvents(QFlags<QEventLoop.ProcessEventsFlag>* p0);
     [DllImport("???", EntryPoint="?ato@QString@@QAA?AV1@PBD0H0W4Encoding@QCoreApplication@@@Z", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -316,7 +316,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?att@QProcess@@QAAXABVQString@@ABVQStringList@@W4OpenModeFlag@QIODevice@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe void StartProcess(QProcess* p0, QString* p1, QStringList* p2, NativeBuffer* p3);
+    public static extern unsafe void StartProcess(QProcess* p0, QString* p1, QStringList* p2, QFlags<QIODevice.OpenModeFlag>* p3);
     [DllImport("???", EntryPoint="?atu@QProcess@@QAAXW4ProcessChannel@1@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -382,7 +382,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?auj@QDialog@@QAA@PAVQWidget@@PBD@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QDialog* ConstructDialog(QDialog* p0, QWidget* p1, NativeBlock* p2);
+    public static extern unsafe QDialog* ConstructDialog(QDialog* p0, QWidget* p1, QFlags<Qt.WindowType>* p2);
     [DllImport("???", EntryPoint="?auk@QDialog@@QAAXXZ", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -431,7 +431,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?auu@QFileDialog@@SA?AVQString@@PAVQWidget@@ABV2@00ABVQStringList@@2PAV?$QFlags@W4Option@QFileDialog@@@@@Z", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QString* GetOpenFileName(QString* p0, QWidget* p1, QString* p2, QString* p3, QString* p4, QString* p5, NativeMarker* p6);
+    public static extern unsafe QString* GetOpenFileName(QString* p0, QWidget* p1, QString* p2, QString* p3, QString* p4, QString* p5, QFlags<QFileDialog.Option>* p6);
     [DllImport("???", EntryPoint="?auv@QLineEdit@@QAA@PAVQWidget@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -495,11 +495,11 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?ave@QMessageBox@@SA?AW4StandardButton@1@PAVQWidget@@ABVQString@@1PBV?$QFlags@W4StandardButton@QMessageBox@@@@W421@@Z", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QMessageBox.StandardButton ShowInformation(QWidget* p0, QString* p1, QString* p2, NativeToken* p3, QMessageBox.StandardButton p4);
+    public static extern unsafe QMessageBox.StandardButton ShowInformation(QWidget* p0, QString* p1, QString* p2, QFlags<QMessageBox.StandardButton>* p3, QMessageBox.StandardButton p4);
     [DllImport("???", EntryPoint="?avf@QMessageBox@@SA?AW4StandardButton@1@PAVQWidget@@ABVQString@@1PBV?$QFlags@W4StandardButton@QMessageBox@@@@W421@@Z", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QMessageBox.StandardButton ShowQuestion(QWidget* p0, QString* p1, QString* p2, NativeToken* p3, QMessageBox.StandardButton p4);
+    public static extern unsafe QMessageBox.StandardButton ShowQuestion(QWidget* p0, QString* p1, QString* p2, QFlags<QMessageBox.StandardButton>* p3, QMessageBox.StandardButton p4);
     [DllImport("???", EntryPoint="?avg@QMetaObject@@QAA4Call@1@ABV21@HPAPAX@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -535,7 +535,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?avi@QProgressDialog@@QAA@ABVQString@@0HHPAVQWidget@@PBV?$QFlags@W4WindowType@Qt@@@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QProgressDialog* ConstructProgressDialog(QProgressDialog* p0, QString* p1, QString* p2, int p3, int p4, QWidget* p5, NativeBlock* p6);
+    public static extern unsafe QProgressDialog* ConstructProgressDialog(QProgressDialog* p0, QString* p1, QString* p2, int p3, int p4, QWidget* p5, QFlags<Qt.WindowType>* p6);
     [DllImport("???", EntryPoint="?avj@QProgressDialog@@QAAXXZ", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -677,7 +677,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?awh@QPixmap@@QAA@ABVQString@@PBDV?$QFlags@W4ImageConversionFlag@Qt@@@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QPixmap* ConstructPixmap(QPixmap* p0, QString* p1, sbyte* p2, NativeCursor* p3);
+    public static extern unsafe QPixmap* ConstructPixmap(QPixmap* p0, QString* p1, sbyte* p2, QFlags<Qt.ImageConversionFlag>* p3);
     [DllImport("???", EntryPoint="?awi@QPixmap@@QAAXXZ", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -826,7 +826,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?axl@QMainWindow@@QAA@PAVQWidget@@PBD@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QMainWindow* ConstructMainWindow(QMainWindow* p0, QWidget* p1, NativeBlock* p2);
+    public static extern unsafe QMainWindow* ConstructMainWindow(QMainWindow* p0, QWidget* p1, QFlags<Qt.WindowType>* p2);
     [DllImport("???", EntryPoint="?axm@QMainWindow@@QAAXXZ", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -863,7 +863,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?axs@QWidget@@SAPAV1@PAV1@PBD@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QWidget* ConstructWidget(QWidget* p0, QWidget* p1, NativeBlock* p2);
+    public static extern unsafe QWidget* ConstructWidget(QWidget* p0, QWidget* p1, QFlags<Qt.WindowType>* p2);
     [DllImport("???", EntryPoint="?axt@QWidget@@QAAX_N@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -934,7 +934,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?ayi@QGridLayout@@QAAXPAVQWidget@@HHHHTQAlignmentFlag@Qt@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe void AddGridWidget(QGridLayout* p0, QWidget* p1, int p2, int p3, int p4, int p5, NativeCounter* p6);
+    public static extern unsafe void AddGridWidget(QGridLayout* p0, QWidget* p1, int p2, int p3, int p4, int p5, QFlags<Qt.AlignmentFlag>* p6);
     [DllImport("???", EntryPoint="?ayj@QDataStream@@QAA@PAVQIODevice@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -1019,7 +1019,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?ayz@QFileDialog@@SA?AVQString@@PAVQWidget@@ABV2@00ABVQStringList@@2@Z", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe QString* GetSaveFileName(QString* p0, QWidget* p1, QString* p2, QString* p3, QString* p4, QString* p5, NativeMarker* p6);
+    public static extern unsafe QString* GetSaveFileName(QString* p0, QWidget* p1, QString* p2, QString* p3, QString* p4, QString* p5, QFlags<QFileDialog.Option>* p6);
     [DllImport("???", EntryPoint="?aza@QStatusBar@@QAA@PAVQWidget@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -1067,7 +1067,7 @@ internal partial class Module1 {
     [DllImport("???", EntryPoint="?azj@QBoxLayout@@QAAXPAVQWidget@@HTQAlignmentFlag@Qt@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    public static extern unsafe void AddBoxWidget(QBoxLayout* p0, QWidget* p1, int p2, NativeCounter* p3);
+    public static extern unsafe void AddBoxWidget(QBoxLayout* p0, QWidget* p1, int p2, QFlags<Qt.AlignmentFlag>* p3);
     [DllImport("???", EntryPoint="?azk@QBoxLayout@@QAAXPAVQLayout@@HTQAlignmentFlag@Qt@@@Z", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -1195,137 +1195,137 @@ internal partial class Module1 {
     internal static unsafe void delete(void* instance, void* _Where) {
     }
     internal static unsafe QStringList* ConstructStringList(QStringList* instance) {
-        ajz((StringListStorage*)instance);
+        ajz((QList<QString>*)instance);
         return instance;
     }
     internal static unsafe QStringList* AppendStringList(QStringList* instance, QString* str) {
-        akg((StringListStorage*)instance, str);
+        akg((QList<QString>*)instance, str);
         QStringList* _ReturnValue = instance;
         return _ReturnValue;
     }
     internal static unsafe void DestroyStringList(QStringList* instance) {
-        ReleaseStringList((StringListStorage*)instance);
+        ReleaseStringList((QList<QString>*)instance);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeBlock* CopyWindowFlags(NativeBlock* pdest, NativeBlock* psrc) {
+    internal static unsafe QFlags<Qt.WindowType>* CopyWindowFlags(QFlags<Qt.WindowType>* pdest, QFlags<Qt.WindowType>* psrc) {
         *(int*)pdest = *(int*)psrc;
         return pdest;
     }
-    internal static unsafe NativeBlock* ResetWindowFlags(NativeBlock* instance, void** enum0) {
+    internal static unsafe QFlags<Qt.WindowType>* ResetWindowFlags(QFlags<Qt.WindowType>* instance, void** enum0) {
         *(int*)instance = 0;
         return instance;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeCounter* CopyAlignmentFlags(NativeCounter* pdest, NativeCounter* psrc) {
+    internal static unsafe QFlags<Qt.AlignmentFlag>* CopyAlignmentFlags(QFlags<Qt.AlignmentFlag>* pdest, QFlags<Qt.AlignmentFlag>* psrc) {
         *(int*)pdest = *(int*)psrc;
         return pdest;
     }
-    internal static unsafe NativeCounter* SetAlignmentFlag(NativeCounter* instance, Qt.AlignmentFlag alignment) {
+    internal static unsafe QFlags<Qt.AlignmentFlag>* SetAlignmentFlag(QFlags<Qt.AlignmentFlag>* instance, Qt.AlignmentFlag alignment) {
         *(int*)instance = (int)alignment;
         return instance;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeCursor* CopyConversionFlags(NativeCursor* pdest, NativeCursor* psrc) {
+    internal static unsafe QFlags<Qt.ImageConversionFlag>* CopyConversionFlags(QFlags<Qt.ImageConversionFlag>* pdest, QFlags<Qt.ImageConversionFlag>* psrc) {
         *(int*)pdest = *(int*)psrc;
         return pdest;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeBuffer* CopyOpenModeFlags(NativeBuffer* pdest, NativeBuffer* psrc) {
+    internal static unsafe QFlags<QIODevice.OpenModeFlag>* CopyOpenModeFlags(QFlags<QIODevice.OpenModeFlag>* pdest, QFlags<QIODevice.OpenModeFlag>* psrc) {
         *(int*)pdest = *(int*)psrc;
         return pdest;
     }
-    internal static unsafe NativeBuffer* SetOpenModeFlag(NativeBuffer* instance, QIODevice.OpenModeFlag mode) {
+    internal static unsafe QFlags<QIODevice.OpenModeFlag>* SetOpenModeFlag(QFlags<QIODevice.OpenModeFlag>* instance, QIODevice.OpenModeFlag mode) {
         *(int*)instance = (int)mode;
         return instance;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeToken* CopyButtonFlags(NativeToken* @this, NativeToken* rhs) {
+    internal static unsafe QFlags<QMessageBox.StandardButton>* CopyButtonFlags(QFlags<QMessageBox.StandardButton>* @this, QFlags<QMessageBox.StandardButton>* rhs) {
         *(int*)@this = *(int*)rhs;
         return @this;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeSpan* CopyEventLoopFlags(NativeSpan* @this, NativeSpan* rhs) {
+    internal static unsafe QFlags<QEventLoop.ProcessEventsFlag>* CopyEventLoopFlags(QFlags<QEventLoop.ProcessEventsFlag>* @this, QFlags<QEventLoop.ProcessEventsFlag>* rhs) {
         *(int*)@this = *(int*)rhs;
         return @this;
     }
-    internal static unsafe NativeSpan* SetEventLoopFlag(NativeSpan* instance, QEventLoop.ProcessEventsFlag f) {
+    internal static unsafe QFlags<QEventLoop.ProcessEventsFlag>* SetEventLoopFlag(QFlags<QEventLoop.ProcessEventsFlag>* instance, QEventLoop.ProcessEventsFlag f) {
         *(int*)instance = (int)f;
         return instance;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeRecord* CopyDialogButtonFlags(NativeRecord* pdest, NativeRecord* psrc) {
+    internal static unsafe QFlags<QDialogButtonBox.StandardButton>* CopyDialogButtonFlags(QFlags<QDialogButtonBox.StandardButton>* pdest, QFlags<QDialogButtonBox.StandardButton>* psrc) {
         *(int*)pdest = *(int*)psrc;
         return pdest;
     }
-    internal static unsafe NativeRecord* SetDialogButtonFlag(NativeRecord* instance, QDialogButtonBox.StandardButton button) {
+    internal static unsafe QFlags<QDialogButtonBox.StandardButton>* SetDialogButtonFlag(QFlags<QDialogButtonBox.StandardButton>* instance, QDialogButtonBox.StandardButton button) {
         *(int*)instance = (int)button;
         return instance;
     }
-    internal static unsafe NativeCounter* ResetAlignmentFlags(NativeCounter* instance, void** enum0) {
+    internal static unsafe QFlags<Qt.AlignmentFlag>* ResetAlignmentFlags(QFlags<Qt.AlignmentFlag>* instance, void** enum0) {
         *(int*)instance = 0;
         return instance;
     }
-    internal static unsafe NativeBuffer* ResetOpenModeFlags(NativeBuffer* instance, void** enum0) {
+    internal static unsafe QFlags<QIODevice.OpenModeFlag>* ResetOpenModeFlags(QFlags<QIODevice.OpenModeFlag>* instance, void** enum0) {
         *(int*)instance = 0;
         return instance;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeMarker* CopyFileDialogFlags(NativeMarker* @this, NativeMarker* rhs) {
+    internal static unsafe QFlags<QFileDialog.Option>* CopyFileDialogFlags(QFlags<QFileDialog.Option>* @this, QFlags<QFileDialog.Option>* rhs) {
         *(int*)@this = *(int*)rhs;
         return @this;
     }
-    internal static unsafe void ReleaseStringList(StringListStorage* instance) {
+    internal static unsafe void ReleaseStringList(QList<QString>* instance) {
         // A null data pointer means nothing is held. The data is freed only when dropping this
         // reference leaves no other owner.
         if (*(int*)instance != 0 && !AtomicDeref((QBasicAtomicInt*)(*(int*)instance))) {
             FreeStringData(instance, (QListData.Data*)(*(int*)instance));
         }
     }
-    internal static unsafe void DetachStringList(StringListStorage* instance) {
+    internal static unsafe void DetachStringList(QList<QString>* instance) {
         // The begin node is captured before detaching, because detaching replaces the data pointer
         // and the copy must read from the old nodes.
         QListData.Data* x;
-        StringListStorage.Node* n = (StringListStorage.Node*)ListBegin((QListData*)instance);
+        QList<QString>.Node* n = (QList<QString>.Node*)ListBegin((QListData*)instance);
         x = DetachListData((QListData*)instance);
         // Copies the old element range into the freshly detached block, starting from the saved
         // begin node.
-        akm(instance, (StringListStorage.Node*)ListBegin((QListData*)instance), (StringListStorage.Node*)ListEnd((QListData*)instance), n);
+        akm(instance, (QList<QString>.Node*)ListBegin((QListData*)instance), (QList<QString>.Node*)ListEnd((QListData*)instance), n);
         // The old block keeps its other owners; it is freed here only if this was its last
         // reference.
         if (!AtomicDeref((QBasicAtomicInt*)x)) {
             FreeStringData(instance, x);
         }
     }
-    internal static unsafe sbyte* ByteArrayElementPtr(ByteArrayStorage* instance, int i) {
+    internal static unsafe sbyte* ByteArrayElementPtr(QByteArray* instance, int i) {
         qt_noop();
         // Element bytes start 16 bytes past the data header pointer, so index 0 is at header+16
         // and index i is at header+16+i. No bounds check is made here.
         sbyte* _ReturnValue = (sbyte*)(*(int*)instance + 16 + i);
         return _ReturnValue;
     }
-    internal static unsafe void EnsureUnshared(StringListStorage* instance) {
+    internal static unsafe void EnsureUnshared(QList<QString>* instance) {
         // A count other than 1 means the data is shared, so the list is copied before mutable
         // access hands out an element pointer.
         if (AtomicNotEquals((QBasicAtomicInt*)(*(int*)instance), 1)) {
             DetachStringList(instance);
         }
     }
-    internal static unsafe void FreeStringData(StringListStorage* instance, QListData.Data* data) {
+    internal static unsafe void FreeStringData(QList<QString>* instance, QListData.Data* data) {
         // The live node range runs from begin to end, each an int index stored at offsets 8 and 12
         // of the list header. Nodes start 20 bytes in and are 4 bytes each. For example, begin=2
         // and end=5 covers bytes 28 through 40 of the block.
-        DestroyNodeRange(instance, (StringListStorage.Node*)((nint)data + 20 + *(int*)((nint)data + 8) * 4), (StringListStorage.Node*)((nint)data + 20 + *(int*)((nint)data + 12) * 4));
+        DestroyNodeRange(instance, (QList<QString>.Node*)((nint)data + 20 + *(int*)((nint)data + 8) * 4), (QList<QString>.Node*)((nint)data + 20 + *(int*)((nint)data + 12) * 4));
         // The block is freed only once the reference count reads 0; otherwise another holder still
         // shares it.
         if (AtomicEquals((QBasicAtomicInt*)data, 0)) {
             qFree((void*)data);
         }
     }
-    internal static unsafe void DestroyNodeRange(StringListStorage* instance, StringListStorage.Node* from, StringListStorage.Node* to) {
+    internal static unsafe void DestroyNodeRange(QList<QString>* instance, QList<QString>.Node* from, QList<QString>.Node* to) {
         // Walks backward from the end so strings are released in reverse order. Each step moves
         // one 4-byte node. An empty range (from == to) releases nothing.
         while (from != to) {
-            to = (StringListStorage.Node*)((nint)to - 4);
+            to = (QList<QString>.Node*)((nint)to - 4);
             // Passing 0 as dealloc releases the string's data but does not delete the node slot
             // itself, because nodes live inside the shared list block.
             DestroyString((QString*)to, 0U);
@@ -1354,11 +1354,11 @@ internal partial class Module1 {
         AssignString((QString*)(*(int*)((nint)instance + 20)), fs2path);
         SetLineEditText((QLineEdit*)(*(int*)((nint)instance + 24 + 4)), (QString*)(*(int*)((nint)instance + 20)));
     }
-    internal static unsafe NativeMarker* ResetFileDialogFlags(NativeMarker* instance, void** enum0) {
+    internal static unsafe QFlags<QFileDialog.Option>* ResetFileDialogFlags(QFlags<QFileDialog.Option>* instance, void** enum0) {
         *(int*)instance = 0;
         return instance;
     }
-    internal static unsafe NativeRecord* ResetDialogButtonFlags(NativeRecord* instance, void** enum0) {
+    internal static unsafe QFlags<QDialogButtonBox.StandardButton>* ResetDialogButtonFlags(QFlags<QDialogButtonBox.StandardButton>* instance, void** enum0) {
         *(int*)instance = 0;
         return instance;
     }
@@ -1549,7 +1549,7 @@ internal partial class Module1 {
             scan_ir((ushort*)((nint)instance + 44), 8U, (ushort*)((nint)instance + 24));
         }
     }
-    internal static unsafe NativeToken* SetButtonFlag(NativeToken* instance, QMessageBox.StandardButton button) {
+    internal static unsafe QFlags<QMessageBox.StandardButton>* SetButtonFlag(QFlags<QMessageBox.StandardButton>* instance, QMessageBox.StandardButton button) {
         *(int*)instance = (int)button;
         return instance;
     }
@@ -1674,7 +1674,7 @@ internal partial class Module1 {
             scan_dr((ushort*)((nint)instance + 44), 8U, (ushort*)((nint)instance + 24));
         }
     }
-    internal static unsafe NativeCursor* SetConversionFlag(NativeCursor* instance, Qt.ImageConversionFlag flags) {
+    internal static unsafe QFlags<Qt.ImageConversionFlag>* SetConversionFlag(QFlags<Qt.ImageConversionFlag>* instance, Qt.ImageConversionFlag flags) {
         *(int*)instance = (int)flags;
         return instance;
     }
@@ -1720,65 +1720,65 @@ internal partial class Module1 {
     internal static unsafe void ReservedHook(MidaTec* instance) {
     }
     internal static unsafe QStringList* AssignStringList(QStringList* @this, QStringList* l) {
-        anu((StringListStorage*)@this, (StringListStorage*)l);
+        anu((QList<QString>*)@this, (QList<QString>*)l);
         QStringList* _ReturnValue = @this;
         return _ReturnValue;
     }
-    internal static unsafe int GetAlignmentValue(NativeCounter* instance) {
+    internal static unsafe int GetAlignmentValue(QFlags<Qt.AlignmentFlag>* instance) {
         int _ReturnValue = *(int*)instance;
         return _ReturnValue;
     }
-    internal static unsafe ByteArrayStorage* AssignByteArray(ByteArrayStorage* @this, ByteArrayStorage* r) {
+    internal static unsafe QByteArray* AssignByteArray(QByteArray* @this, QByteArray* r) {
         aoa(@this, r);
-        ByteArrayStorage* _ReturnValue = @this;
+        QByteArray* _ReturnValue = @this;
         return _ReturnValue;
     }
-    internal static unsafe QString* GetStringAt(StringListStorage* instance, int i) {
+    internal static unsafe QString* GetStringAt(QList<QString>* instance, int i) {
         qt_noop();
         // Detaching happens before the element pointer is taken, so a write through the returned
         // string cannot affect other lists sharing the data.
         EnsureUnshared(instance);
-        QString* _ReturnValue = aoe((StringListStorage.Node*)ListAt((QListData*)instance, i));
+        QString* _ReturnValue = aoe((QList<QString>.Node*)ListAt((QListData*)instance, i));
         return _ReturnValue;
     }
-    internal static unsafe void SetByteAt(ByteArrayStorage* instance, int n, sbyte* t) {
+    internal static unsafe void SetByteAt(QByteArray* instance, int n, sbyte* t) {
         qt_noop();
         // The byte is read through t before GetByteData runs, which may detach and reallocate; t
         // may point into the same array.
         sbyte x = *t;
         *(sbyte*)((nint)GetByteData(instance) + n) = x;
     }
-    internal static unsafe void ReleaseByteArray(ByteArrayStorage* instance) {
+    internal static unsafe void ReleaseByteArray(QByteArray* instance) {
         if (*(int*)instance != 0 && !AtomicDeref((QBasicAtomicInt*)(*(int*)instance))) {
-            FreeArrayData(instance, (ArrayData*)(*(int*)instance));
+            FreeArrayData(instance, (QByteArray.Data*)(*(int*)instance));
         }
     }
-    internal static unsafe sbyte* GetByteData(ByteArrayStorage* instance) {
+    internal static unsafe sbyte* GetByteData(QByteArray* instance) {
         EnsureDetached(instance);
         // Returns a pointer 16 bytes into the data block, after detaching, so callers may write
         // through it.
         sbyte* _ReturnValue = (sbyte*)(*(int*)instance + 16);
         return _ReturnValue;
     }
-    internal static unsafe int GetHeaderSize(ByteArrayStorage* instance) {
+    internal static unsafe int GetHeaderSize(QByteArray* instance) {
         // Always evaluates to 17 regardless of the instance address: the header size plus one
         // terminating byte.
         int _ReturnValue = (int)((nint)instance + 17 - (nint)instance);
         return _ReturnValue;
     }
-    internal static unsafe void EnsureDetached(ByteArrayStorage* instance) {
+    internal static unsafe void EnsureDetached(QByteArray* instance) {
         // Only a reference count of exactly 1 avoids a copy; any shared or static block is
         // detached first.
         if (AtomicNotEquals((QBasicAtomicInt*)(*(int*)instance), 1)) {
             aoh(instance);
         }
     }
-    internal static unsafe void FreeArrayData(ByteArrayStorage* instance, ArrayData* d) {
+    internal static unsafe void FreeArrayData(QByteArray* instance, QByteArray.Data* d) {
         // Byte array data is a single allocation with no per-element cleanup, so freeing the block
         // is enough.
         qFree((void*)d);
     }
-    internal static unsafe QVectorData* AllocateArray(ByteArrayStorage* instance, int alloc) {
+    internal static unsafe QVectorData* AllocateArray(QByteArray* instance, int alloc) {
         // Allocates header plus alloc-1 bytes, since the 17 already includes one byte. For
         // example, alloc=10 requests 26 bytes.
         QVectorData* _ReturnValue = (QVectorData*)(qMalloc((uint)(GetHeaderSize(instance) + (alloc - 1))));

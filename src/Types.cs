@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 // pointers, so most are empty; a type that code holds by value has its Qt 4 32-bit size.
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct QString { internal enum SplitBehavior { KeepEmptyParts, SkipEmptyParts } }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct QStringList { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct QByteArray { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct QByteArray { internal struct Data { } }
 [StructLayout(LayoutKind.Sequential, Size = 2)] internal struct QChar { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct QLatin1Char { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct QBool { }
@@ -31,6 +31,7 @@ internal struct QDialogButtonBox {
     internal enum StandardButton { NoButton = 0, Ok = 0x400, Cancel = 0x400000, Close = 0x200000 }
     internal enum ButtonRole { AcceptRole = 0, RejectRole = 1, ActionRole = 3 }
 }
+internal struct QFileDialog { internal enum Option { } }
 internal struct QMessageBox { internal enum StandardButton { NoButton = 0, Ok = 0x400 } }
 internal struct QMenuBar { }
 internal struct QMenu { }
@@ -67,19 +68,11 @@ internal struct QMetaObject { internal enum Call { InvokeMetaMethod = 0 } }
 internal struct QBasicAtomicInt { }
 internal struct QListData { internal struct Data { } }
 internal struct QVectorData { }
-internal struct ArrayData { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct StringListStorage { [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct Node { } }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ByteArrayStorage { }
-// QFlags values: one int each.
-internal struct NativeBlock { internal int i; }
-internal struct NativeCounter { internal int i; }
-internal struct NativeCursor { internal int i; }
-internal struct NativeBuffer { internal int i; }
-internal struct NativeToken { internal int i; }
-internal struct NativeSpan { internal int i; }
-internal struct NativeRecord { internal int i; }
-internal struct NativeMarker { internal int i; }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct QList<T> { [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct Node { } }
+// QFlags: one int, whatever the enum.
+internal struct QFlags<T> { internal int i; }
 internal static class Qt {
+    internal enum WindowType { }
     internal enum CaseSensitivity { CaseInsensitive, CaseSensitive }
     internal enum AlignmentFlag { AlignLeft = 0x1, AlignHCenter = 0x4, AlignVCenter = 0x80, AlignCenter = 0x84 }
     internal enum CheckState { Unchecked, PartiallyChecked, Checked }

@@ -17,11 +17,11 @@ public unsafe class ContainerTests {
         Module1.AssignStringList(&b, &a);
         Assert.Equal(*(int*)&a, *(int*)&b);
         Assert.True(Shares((void*)*(int*)&a, 2));
-        QString* copy = Module1.GetStringAt((StringListStorage*)&b, 0);
+        QString* copy = Module1.GetStringAt((QList<QString>*)&b, 0);
         Assert.NotEqual(*(int*)&a, *(int*)&b);
         Assert.True(Shares((void*)*(int*)&a, 1));
         Assert.True(Gui.Holds(copy, "x"));
-        Assert.True(Gui.Holds(Module1.GetStringAt((StringListStorage*)&a, 0), "x"));
+        Assert.True(Gui.Holds(Module1.GetStringAt((QList<QString>*)&a, 0), "x"));
         int data = *(int*)&a;
         Module1.DestroyStringList(&a);
         Assert.Equal(data, (int)Module1.qMalloc(36U));
@@ -29,22 +29,22 @@ public unsafe class ContainerTests {
         Module1.ReleaseString(&x);
     }
 
-    static ByteArrayStorage NewByteArray(string text) {
+    static QByteArray NewByteArray(string text) {
         byte* d = (byte*)Module1.qMalloc((uint)(17 + text.Length));
         *(int*)d = 1;
         *(int*)(d + 4) = text.Length;
         *(int*)(d + 8) = text.Length;
         *(int*)(d + 12) = (int)(d + 16);
         for (int i = 0; i < text.Length; i++) d[16 + i] = (byte)text[i];
-        ByteArrayStorage array;
+        QByteArray array;
         *(int*)&array = (int)d;
         return array;
     }
 
     [Fact]
     public void ByteArrayCopiesOnWriteAndFreesOnLastRelease() {
-        ByteArrayStorage a = NewByteArray("abc");
-        ByteArrayStorage b = NewByteArray("");
+        QByteArray a = NewByteArray("abc");
+        QByteArray b = NewByteArray("");
         int old = *(int*)&b;
         Module1.AssignByteArray(&b, &a);
         Assert.Equal(old, (int)Module1.qMalloc(17U));

@@ -82,7 +82,7 @@ public unsafe class DialogTests {
         JtagTests.Plug("plain", "1");
         Gui.Run(() => {
             FS2ProgDialog* dialog = Module1.NewFs2ProgDialog(null);
-            NativeSpan flags;
+            QFlags<QEventLoop.ProcessEventsFlag> flags;
             Module1.SetEventLoopFlag(&flags, QEventLoop.ProcessEventsFlag.AllEvents);
             Queue(Field(dialog, 40 + 0), "1click()");
             for (DateTime end = DateTime.Now.AddSeconds(10); Step(dialog) < 1 && DateTime.Now < end; Thread.Sleep(10)) {
