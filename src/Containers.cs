@@ -3,7 +3,7 @@
 // bytes from 16}.
 internal partial class Module1 {
     internal static unsafe QListData.Data* sharedEmptyList;
-    internal static unsafe void ajz(QList<QString>* instance) {
+    internal static unsafe void InitStringList(QList<QString>* instance) {
         // Every new list shares one empty block. The block keeps a reference of its own, so no
         // release ever frees it.
         if (sharedEmptyList == null) {
@@ -17,21 +17,21 @@ internal partial class Module1 {
         *(int*)instance = (int)sharedEmptyList;
         AtomicRef((QBasicAtomicInt*)sharedEmptyList);
     }
-    internal static unsafe void akg(QList<QString>* instance, QString* t) {
+    internal static unsafe void AppendToStringList(QList<QString>* instance, QString* t) {
         EnsureUnshared(instance);
         ConstructString((QString*)AppendListNode((QListData*)instance), t);
     }
-    internal static unsafe void akm(QList<QString>* instance, QList<QString>.Node* from, QList<QString>.Node* to, QList<QString>.Node* src) {
+    internal static unsafe void CopyNodeRange(QList<QString>* instance, QList<QString>.Node* from, QList<QString>.Node* to, QList<QString>.Node* src) {
         while (from != to) {
             ConstructString((QString*)from, (QString*)src);
             from++;
             src++;
         }
     }
-    internal static unsafe QString* aoe(QList<QString>.Node* instance) {
+    internal static unsafe QString* GetNodeString(QList<QString>.Node* instance) {
         return (QString*)instance;
     }
-    internal static unsafe void anu(QList<QString>* instance, QList<QString>* l) {
+    internal static unsafe void ShareStringList(QList<QString>* instance, QList<QString>* l) {
         // The other data is referenced before the own is released, so assigning a list to itself
         // never frees what it keeps.
         int o = *(int*)l;
@@ -41,7 +41,7 @@ internal partial class Module1 {
             *(int*)instance = o;
         }
     }
-    internal static unsafe void aoa(QByteArray* instance, QByteArray* r) {
+    internal static unsafe void ShareByteArray(QByteArray* instance, QByteArray* r) {
         int o = *(int*)r;
         if (*(int*)instance != o) {
             AtomicRef((QBasicAtomicInt*)o);
@@ -49,7 +49,7 @@ internal partial class Module1 {
             *(int*)instance = o;
         }
     }
-    internal static unsafe void aoh(QByteArray* instance) {
+    internal static unsafe void DetachByteArray(QByteArray* instance) {
         // The copy holds the bytes and a terminating zero, with a reference count of 1.
         nint d = *(int*)instance;
         int size = *(int*)(d + 8);

@@ -39,7 +39,7 @@ internal partial class Module1 {
     internal static unsafe FS2PropDialog* NewFs2PropDialog(QWidget* parent) {
         QDialog* instance = NewDialog(44U, parent, "FS2 settings");
         if (propDialogVtable == 0) {
-            propDialogVtable = MakeVtable("FS2PropDialog", new[] { "akv()", "akw()" }, (i, c, id, a) => DispatchPropDialogCall((FS2PropDialog*)i, c, id, a), null);
+            propDialogVtable = MakeVtable("FS2PropDialog", new[] { "BrowseFs2Path()", "AcceptFs2Path()" }, (i, c, id, a) => DispatchPropDialogCall((FS2PropDialog*)i, c, id, a), null);
         }
         *(int*)instance = propDialogVtable;
         *(int*)((nint)instance + 20) = (int)ConstructString((QString*)@new(4U));
@@ -50,13 +50,13 @@ internal partial class Module1 {
         AddToBox(row, NewPushButton(ui, 8, (QWidget*)instance, "Browse..."));
         AddBoxLayout(layout, (QLayout*)row, 0);
         AddToBox(layout, NewButtonBox(ui, 12, (QWidget*)instance, QDialogButtonBox.StandardButton.Ok | QDialogButtonBox.StandardButton.Cancel));
-        Connect((void*)(*(int*)(ui + 8)), "2clicked()", instance, "1akv()");
-        Connect((void*)(*(int*)(ui + 12)), "2accepted()", instance, "1akw()");
+        Connect((void*)(*(int*)(ui + 8)), "2clicked()", instance, "1BrowseFs2Path()");
+        Connect((void*)(*(int*)(ui + 12)), "2accepted()", instance, "1AcceptFs2Path()");
         Connect((void*)(*(int*)(ui + 12)), "2accepted()", instance, "1accept()");
         Connect((void*)(*(int*)(ui + 12)), "2rejected()", instance, "1reject()");
         return (FS2PropDialog*)instance;
     }
-    internal static unsafe void akv(FS2PropDialog* instance) {
+    internal static unsafe void BrowseFs2Path(FS2PropDialog* instance) {
         // Browse starts at the path in the field; a chosen file becomes the stored path.
         QString caption;
         QString directory;
@@ -76,7 +76,7 @@ internal partial class Module1 {
         ReleaseString(&directory);
         ReleaseString(&caption);
     }
-    internal static unsafe void akw(FS2PropDialog* instance) {
+    internal static unsafe void AcceptFs2Path(FS2PropDialog* instance) {
         QString text;
         GetLineEditText((QLineEdit*)(*(int*)((nint)instance + 24 + 4)), &text);
         AssignString((QString*)(*(int*)((nint)instance + 20)), &text);
@@ -105,7 +105,7 @@ internal partial class Module1 {
     internal static unsafe FS2ProgDialog* NewFs2ProgDialog(QWidget* parent) {
         QDialog* instance = NewDialog(68U, parent, "Program");
         if (progDialogVtable == 0) {
-            progDialogVtable = MakeVtable("FS2ProgDialog", new[] { "ajn()", "ajo()", "ajk()", "ajl()" }, (i, c, id, a) => DispatchProgDialogCall((FS2ProgDialog*)i, c, id, a), null);
+            progDialogVtable = MakeVtable("FS2ProgDialog", new[] { "StartProgram()", "StartVerify()", "RunNextStep()", "CancelRun()" }, (i, c, id, a) => DispatchProgDialogCall((FS2ProgDialog*)i, c, id, a), null);
         }
         *(int*)instance = progDialogVtable;
         *(int*)((nint)instance + 20) = (int)@new(48U);
@@ -117,7 +117,7 @@ internal partial class Module1 {
         QBoxLayout* layout = (QBoxLayout*)ConstructVBoxLayout((QVBoxLayout*)NewUiObject(ui, 20, 8U), (QWidget*)instance);
         QBoxLayout* row = (QBoxLayout*)ConstructHBoxLayout((QHBoxLayout*)NewUiObject(ui, 24, 8U));
         string[] buttons = { "Program", "Verify", "Cancel" };
-        string[] slots = { "1ajn()", "1ajo()", "1ajl()" };
+        string[] slots = { "1StartProgram()", "1StartVerify()", "1CancelRun()" };
         for (int i = 0; i < 3; i++) {
             AddToBox(row, NewPushButton(ui, 4 * i, (QWidget*)instance, buttons[i]));
             Connect((void*)(*(int*)(ui + 4 * i)), "2clicked()", instance, slots[i]);
@@ -125,7 +125,7 @@ internal partial class Module1 {
         AddBoxLayout(layout, (QLayout*)row, 0);
         AddToBox(layout, ConstructProgressBar((QProgressBar*)NewUiObject(ui, 12, 20U), (QWidget*)instance));
         AddToBox(layout, NewButtonBox(ui, 16, (QWidget*)instance, QDialogButtonBox.StandardButton.Close));
-        Connect((void*)(*(int*)((nint)instance + 28)), "2timeout()", instance, "1ajk()");
+        Connect((void*)(*(int*)((nint)instance + 28)), "2timeout()", instance, "1RunNextStep()");
         Connect((void*)(*(int*)(ui + 16)), "2rejected()", instance, "1reject()");
         return (FS2ProgDialog*)instance;
     }
@@ -136,13 +136,13 @@ internal partial class Module1 {
         SetProgressValue((QProgressBar*)(*(int*)((nint)instance + 40 + 12)), 0);
         StartTimer((QTimer*)(*(int*)((nint)instance + 28)), 100);
     }
-    internal static unsafe void ajn(FS2ProgDialog* instance) {
+    internal static unsafe void StartProgram(FS2ProgDialog* instance) {
         StartRun(instance, 1, 6);
     }
-    internal static unsafe void ajo(FS2ProgDialog* instance) {
+    internal static unsafe void StartVerify(FS2ProgDialog* instance) {
         StartRun(instance, 2, 5);
     }
-    internal static unsafe void ajk(FS2ProgDialog* instance) {
+    internal static unsafe void RunNextStep(FS2ProgDialog* instance) {
         // One step a tick. A failed detect or probe ends the run with a warning; the last step
         // ends it with a message. The timer stops first, so no tick runs while a box is shown.
         int step = *(int*)((nint)instance + 32);
@@ -175,7 +175,7 @@ internal partial class Module1 {
         QString text;
         Tr(&title, "Dialog", run == 1 ? "Program" : "Verify");
         if (!ok) {
-            ajl(instance);
+            CancelRun(instance);
             Tr(&text, "Dialog", step == 0 ? "No JTAG adapter found." : "No device answers.");
             ShowWarning((QWidget*)instance, &title, &text, QMessageBox.StandardButton.Ok, QMessageBox.StandardButton.NoButton);
             ReleaseString(&text);
@@ -194,7 +194,7 @@ internal partial class Module1 {
         }
         ReleaseString(&title);
     }
-    internal static unsafe void ajl(FS2ProgDialog* instance) {
+    internal static unsafe void CancelRun(FS2ProgDialog* instance) {
         StopTimer((QTimer*)(*(int*)((nint)instance + 28)));
         *(int*)((nint)instance + 32) = 0;
         *(int*)((nint)instance + 36) = 0;

@@ -1,6 +1,6 @@
 // The main window: its constructor with the ui that uic would set up at +112, its vtable and
-// meta-call, the option handler `ank`, the settings (`amt` saves them, the constructor restores
-// them) and the slots that open the three dialogs. The FS2 path is a QString at +20.
+// meta-call, the option handler `OnModeChanged`, the settings (`SaveSettings` saves them, the
+// constructor restores them) and the slots that open the three dialogs. The FS2 path is a QString at +20.
 internal partial class Module1 {
     internal static int midaTecVtable;
     internal static unsafe MidaTec* NewMidaTec(QWidget* parent) {
@@ -9,7 +9,7 @@ internal partial class Module1 {
         ResetWindowFlags(&flags, null);
         ConstructMainWindow((QMainWindow*)instance, parent, &flags);
         if (midaTecVtable == 0) {
-            midaTecVtable = MakeVtable("MidaTec", new[] { "ClearStatusText(QString)", "ResetControlState()", "OnCheckStateChanged(int)", "OnValueChanged(int)", "ReservedHook()", "ank(int)", "ShowFs2Settings()", "ShowProgDialog()", "ShowAboutDialog()" },
+            midaTecVtable = MakeVtable("MidaTec", new[] { "ClearStatusText(QString)", "ResetControlState()", "OnCheckStateChanged(int)", "OnValueChanged(int)", "ReservedHook()", "OnModeChanged(int)", "ShowFs2Settings()", "ShowProgDialog()", "ShowAboutDialog()" },
                 (i, c, id, a) => DispatchMainWindowCall((MidaTec*)i, c, id, a), (i, e) => HandleCloseEvent((MidaTec*)i, e));
         }
         *(int*)instance = midaTecVtable;
@@ -97,7 +97,7 @@ internal partial class Module1 {
         ResizeWidget(window, 420, 200);
         Connect((void*)(*(int*)(ui + 40)), "2stateChanged(int)", instance, "1OnCheckStateChanged(int)");
         Connect((void*)(*(int*)(ui + 16)), "2currentIndexChanged(int)", instance, "1OnValueChanged(int)");
-        Connect((void*)(*(int*)(ui + 28)), "2currentIndexChanged(int)", instance, "1ank(int)");
+        Connect((void*)(*(int*)(ui + 28)), "2currentIndexChanged(int)", instance, "1OnModeChanged(int)");
     }
     internal static unsafe int DispatchMainWindowCall(MidaTec* instance, QMetaObject.Call _c, int _id, void** _a) {
         _id = MainWindowMetacall((QMainWindow*)instance, _c, _id, _a);
@@ -137,7 +137,7 @@ internal partial class Module1 {
                 }
                 case 5:
                 {
-                    ank(instance, *(int*)_a[1]);
+                    OnModeChanged(instance, *(int*)_a[1]);
                     break;
                 }
                 case 6:
@@ -162,7 +162,7 @@ internal partial class Module1 {
         }
         return _ReturnValue;
     }
-    internal static unsafe void ank(MidaTec* instance, int index) {
+    internal static unsafe void OnModeChanged(MidaTec* instance, int index) {
         // While the option is off, the field shows the chosen item of the combo at +28; while it
         // is on, the field keeps what the user typed.
         if (GetCheckState((QCheckBox*)(*(int*)((nint)instance + 112 + 40))) == Qt.CheckState.Unchecked) {
@@ -172,7 +172,7 @@ internal partial class Module1 {
             ReleaseString(&text);
         }
     }
-    internal static unsafe void amt(MidaTec* instance) {
+    internal static unsafe void SaveSettings(MidaTec* instance) {
         nint ui = (nint)instance + 112;
         long settingsStorage;
         QSettings* settings = OpenSettings(&settingsStorage);

@@ -1195,11 +1195,11 @@ internal partial class Module1 {
     internal static unsafe void delete(void* instance, void* _Where) {
     }
     internal static unsafe QStringList* ConstructStringList(QStringList* instance) {
-        ajz((QList<QString>*)instance);
+        InitStringList((QList<QString>*)instance);
         return instance;
     }
     internal static unsafe QStringList* AppendStringList(QStringList* instance, QString* str) {
-        akg((QList<QString>*)instance, str);
+        AppendToStringList((QList<QString>*)instance, str);
         QStringList* _ReturnValue = instance;
         return _ReturnValue;
     }
@@ -1289,7 +1289,7 @@ internal partial class Module1 {
         x = DetachListData((QListData*)instance);
         // Copies the old element range into the freshly detached block, starting from the saved
         // begin node.
-        akm(instance, (QList<QString>.Node*)ListBegin((QListData*)instance), (QList<QString>.Node*)ListEnd((QListData*)instance), n);
+        CopyNodeRange(instance, (QList<QString>.Node*)ListBegin((QListData*)instance), (QList<QString>.Node*)ListEnd((QListData*)instance), n);
         // The old block keeps its other owners; it is freed here only if this was its last
         // reference.
         if (!AtomicDeref((QBasicAtomicInt*)x)) {
@@ -1699,7 +1699,7 @@ internal partial class Module1 {
     internal static unsafe void HandleCloseEvent(MidaTec* instance, QCloseEvent* @event) {
         // The pending state is handled before the event is accepted, so the window closes only
         // after that call returns.
-        amt(instance);
+        SaveSettings(instance);
         AcceptEvent((QEvent*)@event);
     }
     internal static unsafe void OnCheckStateChanged(MidaTec* instance, int value) {
@@ -1712,15 +1712,15 @@ internal partial class Module1 {
         }
         // After the enable state changes, the handler runs again with the current index of the
         // combo at +28, so dependent settings follow the new option.
-        ank(instance, GetCurrentIndex((QComboBox*)(*(int*)((nint)instance + 112 + 28))));
+        OnModeChanged(instance, GetCurrentIndex((QComboBox*)(*(int*)((nint)instance + 112 + 28))));
     }
     internal static unsafe void OnValueChanged(MidaTec* instance, int value) {
-        ank(instance, GetCurrentIndex((QComboBox*)(*(int*)((nint)instance + 112 + 28))));
+        OnModeChanged(instance, GetCurrentIndex((QComboBox*)(*(int*)((nint)instance + 112 + 28))));
     }
     internal static unsafe void ReservedHook(MidaTec* instance) {
     }
     internal static unsafe QStringList* AssignStringList(QStringList* @this, QStringList* l) {
-        anu((QList<QString>*)@this, (QList<QString>*)l);
+        ShareStringList((QList<QString>*)@this, (QList<QString>*)l);
         QStringList* _ReturnValue = @this;
         return _ReturnValue;
     }
@@ -1729,7 +1729,7 @@ internal partial class Module1 {
         return _ReturnValue;
     }
     internal static unsafe QByteArray* AssignByteArray(QByteArray* @this, QByteArray* r) {
-        aoa(@this, r);
+        ShareByteArray(@this, r);
         QByteArray* _ReturnValue = @this;
         return _ReturnValue;
     }
@@ -1738,7 +1738,7 @@ internal partial class Module1 {
         // Detaching happens before the element pointer is taken, so a write through the returned
         // string cannot affect other lists sharing the data.
         EnsureUnshared(instance);
-        QString* _ReturnValue = aoe((QList<QString>.Node*)ListAt((QListData*)instance, i));
+        QString* _ReturnValue = GetNodeString((QList<QString>.Node*)ListAt((QListData*)instance, i));
         return _ReturnValue;
     }
     internal static unsafe void SetByteAt(QByteArray* instance, int n, sbyte* t) {
@@ -1770,7 +1770,7 @@ internal partial class Module1 {
         // Only a reference count of exactly 1 avoids a copy; any shared or static block is
         // detached first.
         if (AtomicNotEquals((QBasicAtomicInt*)(*(int*)instance), 1)) {
-            aoh(instance);
+            DetachByteArray(instance);
         }
     }
     internal static unsafe void FreeArrayData(QByteArray* instance, QByteArray.Data* d) {
@@ -1799,22 +1799,22 @@ internal partial class Module1 {
                 switch (_id) {
                 case 0:
                 {
-                    ajn(instance);
+                    StartProgram(instance);
                     break;
                 }
                 case 1:
                 {
-                    ajo(instance);
+                    StartVerify(instance);
                     break;
                 }
                 case 2:
                 {
-                    ajk(instance);
+                    RunNextStep(instance);
                     break;
                 }
                 case 3:
                 {
-                    ajl(instance);
+                    CancelRun(instance);
                     break;
                 }
                 }
@@ -1835,12 +1835,12 @@ internal partial class Module1 {
                 switch (switchValue) {
                 case 0:
                 {
-                    akv(instance);
+                    BrowseFs2Path(instance);
                     break;
                 }
                 case 1:
                 {
-                    akw(instance);
+                    AcceptFs2Path(instance);
                     break;
                 }
                 }
@@ -1896,7 +1896,7 @@ internal partial class Module1 {
         return _ReturnValue;
     }
     internal static void RegisterResources() {
-        ahe = qInitResources_midatec();
+        resourceInitResult = qInitResources_midatec();
     }
     internal static unsafe qCleanupResources_midatec__dest_class__* ConstructCleanupGuard(qCleanupResources_midatec__dest_class__* instance) {
         return instance;
@@ -1943,9 +1943,9 @@ internal partial class Module1 {
     [return: MarshalAs (UnmanagedType.U1)]
     internal static bool IsNativeStartupPending() {
         int _ReturnValue;
-        // Startup is pending when the first condition holds with aib unset, or when the second
-        // holds with aid unset and native startup has not begun.
-        if (apv() && !aib || apw() && !aid && __native_startup_state == __enative_startup_state.__uninitialized) {
+        // Startup is pending when the first condition holds with perProcessInitialized unset, or
+        // when the second holds with nativeInitialized unset and native startup has not begun.
+        if (HasPerProcessInitializers() && !perProcessInitialized || HasNativeInitializers() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized) {
             _ReturnValue = 1;
         } else {
             _ReturnValue = 0;
@@ -1975,7 +1975,7 @@ internal partial class Module1 {
     }
     internal static unsafe void OnDefaultAppDomainInitFailed(b.LanguageSupport* __gc_this) {
         SetHandleMessage((GCHandleRef*)(__gc_this), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        apy();
+        InitializeDefaultAppDomain();
     }
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe void RegisterUnloadEvents(b.LanguageSupport* __gc_this) {
@@ -1989,15 +1989,15 @@ internal partial class Module1 {
         _exit_callback();
         // Flags are cleared after the exit callback runs, so handlers called from it still see the
         // module as initialized.
-        aib = false;
-        // _cexit and the startup-state reset happen only when aih is set, and aih is cleared right
-        // after, so a second call skips them.
-        if (aih) {
+        perProcessInitialized = false;
+        // _cexit and the startup-state reset happen only when nativeStartedHere is set, and
+        // nativeStartedHere is cleared right after, so a second call skips them.
+        if (nativeStartedHere) {
             _cexit();
             __native_startup_state = __enative_startup_state.__uninitialized;
-            aih = false;
+            nativeStartedHere = false;
         }
-        aid = false;
+        nativeInitialized = false;
         return 0;
     }
     [System.Runtime.ConstrainedExecution.PrePrepareMethod, System.Runtime.ConstrainedExecution.ReliabilityContract (System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
@@ -2008,10 +2008,10 @@ internal partial class Module1 {
         if (exitHandlersArmed != 0 && System.Threading.Interlocked.Exchange(ref exitCallbackGuard, 1) == 0) {
             // The decrement happens before the callback, but the cleanup runs only afterwards and
             // only for the call that brought the count to zero.
-            bool flag = System.Threading.Interlocked.Decrement(ref aie) == 0;
+            bool flag = System.Threading.Interlocked.Decrement(ref moduleReferences) == 0;
             _app_exit_callback();
             if (flag) {
-                aqp();
+                CleanupModule();
             }
         }
     }
@@ -2020,10 +2020,10 @@ internal partial class Module1 {
         try {
             // Undoes the increment made in StartNativeModule when startup fails partway, running
             // cleanup only if this was the last reference.
-            bool flag = System.Threading.Interlocked.Decrement(ref aie) == 0;
+            bool flag = System.Threading.Interlocked.Decrement(ref moduleReferences) == 0;
             RunAppExitCallback();
             if (flag) {
-                aqp();
+                CleanupModule();
             }
         } catch (System.Exception exception) {
             // A failure during rollback is wrapped together with the original startup exception,
@@ -2044,10 +2044,10 @@ internal partial class Module1 {
             // change and setting flag. The catch blocks then know whether a rollback is owed.
             try {
             } finally {
-                System.Threading.Interlocked.Increment(ref aie);
+                System.Threading.Interlocked.Increment(ref moduleReferences);
                 flag = true;
             }
-            aqm(__gc_this);
+            InitializeModule(__gc_this);
         } catch (System.Exception innerException) {
             if (flag) {
                 ReleaseOnFailure(__gc_this, innerException);
@@ -2108,7 +2108,7 @@ internal partial class Module1 {
     [return: MarshalAs (UnmanagedType.U1)]
     internal static bool HasCookieTarget() {
         int _ReturnValue;
-        if (arc() == null) {
+        if (GetCookieLock() == null) {
             _ReturnValue = 0;
         } else {
             _ReturnValue = 1;
@@ -2122,7 +2122,7 @@ internal partial class Module1 {
             // is then incremented, so the first caller holds count 1.
             object initLockObject = new object();
             gcHandleCookie = null;
-            arb(initLockObject);
+            SetCookieLock(initLockObject);
             referenceCount = 0;
         }
         referenceCount++;
@@ -2132,7 +2132,7 @@ internal partial class Module1 {
     internal static bool TryEnterCookieLock() {
         bool _ReturnValue = false;
         if (HasCookieTarget()) {
-            System.Threading.Monitor.Enter(arc());
+            System.Threading.Monitor.Enter(GetCookieLock());
             _ReturnValue = true;
         }
         return _ReturnValue;
@@ -2142,7 +2142,7 @@ internal partial class Module1 {
     internal static bool TryExitCookieLock() {
         bool _ReturnValue = false;
         if (HasCookieTarget()) {
-            System.Threading.Monitor.Exit(arc());
+            System.Threading.Monitor.Exit(GetCookieLock());
             _ReturnValue = true;
         }
         return _ReturnValue;
@@ -2158,7 +2158,7 @@ internal partial class Module1 {
         referenceCount--;
         // When the last reference is released, the cookie is torn down.
         if (referenceCount == 0) {
-            ard();
+            FreeCookieLock();
         }
     }
     [System.Diagnostics.DebuggerStepThrough]
@@ -2171,9 +2171,9 @@ internal partial class Module1 {
             // is set to 32. Begin and end start equal, meaning an empty list.
             addr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             // The list pointer is stored encoded and must be decoded before use.
-            aip = (void**)(_encode_pointer(addr.ToPointer()));
-            aiq = aip;
-            aio = 32U;
+            __onexitbegin_m = (void**)(_encode_pointer(addr.ToPointer()));
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32U;
             result = 1;
         }
         return result;

@@ -4,34 +4,34 @@ using System.Runtime.InteropServices;
 // decompiler declared as native.
 internal partial class Module1 {
     // Per-process initializers have run.
-    internal static bool aib;
+    internal static bool perProcessInitialized;
     // Native initializers have run.
-    internal static bool aid;
+    internal static bool nativeInitialized;
     // Native start-up was done by this module, so its clean-up is owed here too.
-    internal static bool aih;
+    internal static bool nativeStartedHere;
     // Module reference count.
-    internal static int aie;
+    internal static int moduleReferences;
     // The module's atexit list: begin and end, both encoded, and its capacity. Entries are
     // function pointers held as void*, as Mono does not take pointers to function pointers.
-    internal static unsafe void** aip;
-    internal static unsafe void** aiq;
-    internal static uint aio;
+    internal static unsafe void** __onexitbegin_m;
+    internal static unsafe void** __onexitend_m;
+    internal static uint __exit_list_size;
     internal static uint __native_dllmain_reason = uint.MaxValue;
     internal static uint __native_vcclrit_reason = uint.MaxValue;
     internal static __enative_startup_state __native_startup_state;
-    internal static int ahe;
+    internal static int resourceInitResult;
     internal static qCleanupResources_midatec__dest_class__ resourceCleanupGuard;
     [return: MarshalAs (UnmanagedType.U1)]
-    internal static bool apv() {
+    internal static bool HasPerProcessInitializers() {
         // The module has per-process initializers: its atexit list.
         return true;
     }
     [return: MarshalAs (UnmanagedType.U1)]
-    internal static bool apw() {
+    internal static bool HasNativeInitializers() {
         // The module has native initializers: the resources and their clean-up guard.
         return true;
     }
-    internal static unsafe void aqm(b.LanguageSupport* __gc_this) {
+    internal static unsafe void InitializeModule(b.LanguageSupport* __gc_this) {
         // The start-up stages, each under its own message: the default app-domain stage, this
         // domain's atexit list, the unload events, and last the exit handlers are armed.
         OnDefaultAppDomainInitFailed(__gc_this);
@@ -46,19 +46,19 @@ internal partial class Module1 {
         ResetExitCallbackGuard();
         exitHandlersArmed = 1;
     }
-    internal static unsafe void apy() {
+    internal static unsafe void InitializeDefaultAppDomain() {
         // The default app-domain stage: the per-process and native initializers, once a process.
         if (!IsNativeStartupPending()) {
             return;
         }
         registerProgress = b.Progress.State.Started;
-        if (apv() && !aib) {
+        if (HasPerProcessInitializers() && !perProcessInitialized) {
             _initatexit_m();
-            aib = true;
+            perProcessInitialized = true;
         }
         registerProgress = b.Progress.State.Finished;
         startupProgress = b.Progress.State.Started;
-        if (apw() && !aid && __native_startup_state == __enative_startup_state.__uninitialized) {
+        if (HasNativeInitializers() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized) {
             __native_startup_state = __enative_startup_state.__initializing;
             RegisterResources();
             fixed (qCleanupResources_midatec__dest_class__* guard = &resourceCleanupGuard) {
@@ -66,8 +66,8 @@ internal partial class Module1 {
             }
             _atexit_m(&DestroyResourceCleanupGuard);
             __native_startup_state = __enative_startup_state.__initialized;
-            aid = true;
-            aih = true;
+            nativeInitialized = true;
+            nativeStartedHere = true;
         }
         startupProgress = b.Progress.State.Finished;
     }
@@ -79,9 +79,9 @@ internal partial class Module1 {
     internal static unsafe int _atexit_m(delegate*<void> func) {
         bool locked = TryEnterCookieLock();
         try {
-            void** end = (void**)_decode_pointer(aiq);
+            void** end = (void**)_decode_pointer(__onexitend_m);
             *end = (void*)func;
-            aiq = (void**)_encode_pointer(end + 1);
+            __onexitend_m = (void**)_encode_pointer(end + 1);
         } finally {
             if (locked) {
                 TryExitCookieLock();
@@ -89,19 +89,19 @@ internal partial class Module1 {
         }
         return 0;
     }
-    internal static void aqp() {
+    internal static void CleanupModule() {
         unsafe {
             CleanupNativeRuntime(null);
         }
     }
-    internal static unsafe void arb(object value) {
+    internal static unsafe void SetCookieLock(object value) {
         gcHandleCookie = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(value)).ToPointer();
     }
-    internal static object arc() {
+    internal static object GetCookieLock() {
         System.ValueType handle = GetCookieTarget();
         return handle == null ? null : ((System.Runtime.InteropServices.GCHandle)handle).Target;
     }
-    internal static unsafe void ard() {
+    internal static unsafe void FreeCookieLock() {
         System.ValueType handle = GetCookieTarget();
         if (handle != null) {
             ((System.Runtime.InteropServices.GCHandle)handle).Free();
@@ -109,7 +109,7 @@ internal partial class Module1 {
         }
     }
     internal static unsafe void _exit_callback() {
-        RunExitList(ref aip, ref aiq);
+        RunExitList(ref __onexitbegin_m, ref __onexitend_m);
     }
     internal static unsafe void _app_exit_callback() {
         RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain);

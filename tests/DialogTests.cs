@@ -40,7 +40,7 @@ public unsafe class DialogTests {
     static void Ticks(FS2ProgDialog* dialog, int ticks) {
         for (int i = 1; i <= ticks; i++) {
             if (i == ticks) Gui.CloseNextWindow();
-            Module1.ajk(dialog);
+            Module1.RunNextStep(dialog);
         }
     }
 
@@ -54,7 +54,7 @@ public unsafe class DialogTests {
         string log = JtagTests.Plug("plain", "1");
         Gui.Run(() => {
             FS2ProgDialog* dialog = Module1.NewFs2ProgDialog(null);
-            if (run == 1) Module1.ajn(dialog); else Module1.ajo(dialog);
+            if (run == 1) Module1.StartProgram(dialog); else Module1.StartVerify(dialog);
             Ticks(dialog, steps);
             Assert.Equal(steps, Step(dialog));
             Assert.Equal(0, RunState(dialog));
@@ -69,7 +69,7 @@ public unsafe class DialogTests {
         string log = JtagTests.Plug(adapter, device);
         Gui.Run(() => {
             FS2ProgDialog* dialog = Module1.NewFs2ProgDialog(null);
-            Module1.ajn(dialog);
+            Module1.StartProgram(dialog);
             Ticks(dialog, ticks);
             Assert.Equal(0, Step(dialog));
             Assert.Equal(0, RunState(dialog));

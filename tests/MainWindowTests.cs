@@ -31,7 +31,7 @@ public unsafe class MainWindowTests {
         Assert.Equal(Qt.CheckState.Checked, Module1.GetCheckState((QCheckBox*)Ui(window, 104)));
         QCheckBox* option = (QCheckBox*)Ui(window, 40);
         Module1.SetCheckState(option, Qt.CheckState.Unchecked);
-        // The combo at +28 reaches ank(int) through the bridge and fills the field.
+        // The combo at +28 reaches OnModeChanged(int) through the bridge and fills the field.
         Module1.SetCurrentIndex((QComboBox*)Ui(window, 28), 2);
         Assert.True(FieldHolds(window, "High"));
         Module1.SetCheckState(option, Qt.CheckState.Checked);

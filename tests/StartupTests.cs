@@ -24,16 +24,16 @@ public unsafe class StartupTests {
         Module1.StartNativeModule(&languageSupport);
         Module1.FreeHandle(&languageSupport);
         Assert.Equal(1, Module1.exitHandlersArmed);
-        Assert.Equal(1, Module1.aie);
-        Assert.True(Module1.aih);
+        Assert.Equal(1, Module1.moduleReferences);
+        Assert.True(Module1.nativeStartedHere);
         Assert.True(LogoExists());
         Module1.OnDomainUnload(null, EventArgs.Empty);
-        Assert.Equal(0, Module1.aie);
-        Assert.False(Module1.aih);
-        Assert.True(Module1.aip == null);
+        Assert.Equal(0, Module1.moduleReferences);
+        Assert.False(Module1.nativeStartedHere);
+        Assert.True(Module1.__onexitbegin_m == null);
         Assert.True(Module1.gcHandleCookie == null);
         Assert.False(LogoExists());
         Module1.OnDomainUnload(null, EventArgs.Empty);
-        Assert.Equal(0, Module1.aie);
+        Assert.Equal(0, Module1.moduleReferences);
     }
 }
