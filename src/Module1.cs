@@ -4,17 +4,17 @@ internal partial class Module1 {
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int exitCallbackGuard;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State unloadProgress;
+    internal static CrtImplementationDetails.Progress.State unloadProgress;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static bool unloadPending;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State startupProgress;
+    internal static CrtImplementationDetails.Progress.State startupProgress;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int exitHandlersArmed;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State registerProgress;
+    internal static CrtImplementationDetails.Progress.State registerProgress;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State cleanupProgress;
+    internal static CrtImplementationDetails.Progress.State cleanupProgress;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
@@ -1962,23 +1962,23 @@ internal partial class Module1 {
         unloadPending = false;
     }
     internal static void ResetRegisterProgress() {
-        registerProgress = (b.Progress.State)0;
+        registerProgress = CrtImplementationDetails.Progress.State.NotStarted;
     }
     internal static void ResetStartupProgress() {
-        startupProgress = (b.Progress.State)0;
+        startupProgress = CrtImplementationDetails.Progress.State.NotStarted;
     }
     internal static void ResetCleanupProgress() {
-        cleanupProgress = (b.Progress.State)0;
+        cleanupProgress = CrtImplementationDetails.Progress.State.NotStarted;
     }
     internal static void ResetUnloadProgress() {
-        unloadProgress = (b.Progress.State)0;
+        unloadProgress = CrtImplementationDetails.Progress.State.NotStarted;
     }
-    internal static unsafe void OnDefaultAppDomainInitFailed(b.LanguageSupport* __gc_this) {
+    internal static unsafe void OnDefaultAppDomainInitFailed(CrtImplementationDetails.LanguageSupport* __gc_this) {
         SetHandleMessage((GCHandleRef*)(__gc_this), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         InitializeDefaultAppDomain();
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void RegisterUnloadEvents(b.LanguageSupport* __gc_this) {
+    internal static unsafe void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* __gc_this) {
         SetHandleMessage((GCHandleRef*)(__gc_this), "The C++ module failed to load during registration for the unload events.\n");
         RegisterDomainUnloadHandler(new System.EventHandler(OnDomainUnload));
     }
@@ -2016,7 +2016,7 @@ internal partial class Module1 {
         }
     }
     [System.Diagnostics.DebuggerStepThrough, System.Runtime.ConstrainedExecution.ReliabilityContract (System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void ReleaseOnFailure(b.LanguageSupport* __gc_this, System.Exception innerException) {
+    internal static unsafe void ReleaseOnFailure(CrtImplementationDetails.LanguageSupport* __gc_this, System.Exception innerException) {
         try {
             // Undoes the increment made in StartNativeModule when startup fails partway, running
             // cleanup only if this was the last reference.
@@ -2034,7 +2034,7 @@ internal partial class Module1 {
         }
     }
     [System.Diagnostics.DebuggerStepThrough, System.Runtime.ConstrainedExecution.ReliabilityContract (System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void StartNativeModule(b.LanguageSupport* __gc_this) {
+    internal static unsafe void StartNativeModule(CrtImplementationDetails.LanguageSupport* __gc_this) {
         bool flag = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try {
@@ -2062,11 +2062,11 @@ internal partial class Module1 {
             ThrowModuleLoadException(GetHandleMessage((GCHandleRef*)(__gc_this)), (System.Exception)null);
         }
     }
-    internal static unsafe b.LanguageSupport* AllocateHandle(b.LanguageSupport* instance) {
+    internal static unsafe CrtImplementationDetails.LanguageSupport* AllocateHandle(CrtImplementationDetails.LanguageSupport* instance) {
         AllocHandle((GCHandleRef*)instance);
         return instance;
     }
-    internal static unsafe void FreeHandle(b.LanguageSupport* instance) {
+    internal static unsafe void FreeHandle(CrtImplementationDetails.LanguageSupport* instance) {
         FreeHandleRef((GCHandleRef*)instance);
     }
     [System.Diagnostics.DebuggerStepThrough]
@@ -2194,7 +2194,7 @@ internal partial class Module1 {
     }
     [System.Diagnostics.DebuggerStepThrough]
     internal static System.ModuleHandle GetThisModuleHandle() {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe delegate*<void*> ResolveMethodPointer(delegate*<void*> methodToken) {

@@ -31,17 +31,17 @@ internal partial class Module1 {
         // The module has native initializers: the resources and their clean-up guard.
         return true;
     }
-    internal static unsafe void InitializeModule(b.LanguageSupport* __gc_this) {
+    internal static unsafe void InitializeModule(CrtImplementationDetails.LanguageSupport* __gc_this) {
         // The start-up stages, each under its own message: the default app-domain stage, this
         // domain's atexit list, the unload events, and last the exit handlers are armed.
         OnDefaultAppDomainInitFailed(__gc_this);
         SetHandleMessage((GCHandleRef*)(__gc_this), "The C++ module failed to load during appdomain initialization.\n");
-        cleanupProgress = b.Progress.State.Started;
+        cleanupProgress = CrtImplementationDetails.Progress.State.Started;
         _initatexit_app_domain();
-        cleanupProgress = b.Progress.State.Finished;
-        unloadProgress = b.Progress.State.Started;
+        cleanupProgress = CrtImplementationDetails.Progress.State.Finished;
+        unloadProgress = CrtImplementationDetails.Progress.State.Started;
         RegisterUnloadEvents(__gc_this);
-        unloadProgress = b.Progress.State.Finished;
+        unloadProgress = CrtImplementationDetails.Progress.State.Finished;
         // Arming opens the guard again, so the next unload runs the exit callbacks once.
         ResetExitCallbackGuard();
         exitHandlersArmed = 1;
@@ -51,13 +51,13 @@ internal partial class Module1 {
         if (!IsNativeStartupPending()) {
             return;
         }
-        registerProgress = b.Progress.State.Started;
+        registerProgress = CrtImplementationDetails.Progress.State.Started;
         if (HasPerProcessInitializers() && !perProcessInitialized) {
             _initatexit_m();
             perProcessInitialized = true;
         }
-        registerProgress = b.Progress.State.Finished;
-        startupProgress = b.Progress.State.Started;
+        registerProgress = CrtImplementationDetails.Progress.State.Finished;
+        startupProgress = CrtImplementationDetails.Progress.State.Started;
         if (HasNativeInitializers() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized) {
             __native_startup_state = __enative_startup_state.__initializing;
             RegisterResources();
@@ -69,7 +69,7 @@ internal partial class Module1 {
             nativeInitialized = true;
             nativeStartedHere = true;
         }
-        startupProgress = b.Progress.State.Finished;
+        startupProgress = CrtImplementationDetails.Progress.State.Finished;
     }
     internal static unsafe void DestroyResourceCleanupGuard() {
         fixed (qCleanupResources_midatec__dest_class__* guard = &resourceCleanupGuard) {
@@ -154,7 +154,7 @@ internal partial class Module1 {
     /// </summary>
     [System.STAThread]
     internal static unsafe int Main(string[] args) {
-        b.LanguageSupport languageSupport;
+        CrtImplementationDetails.LanguageSupport languageSupport;
         AllocateHandle(&languageSupport);
         try {
             StartNativeModule(&languageSupport);

@@ -98,7 +98,7 @@ internal enum __enative_startup_state { __uninitialized, __initializing, __initi
 [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct qCleanupResources_midatec__dest_class__ { }
 internal struct _iobuf { }
 internal struct _EXCEPTION_POINTERS { }
-namespace b {
+namespace CrtImplementationDetails {
     internal static class Progress { internal enum State { NotStarted, Started, Finished } }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct LanguageSupport { }
     internal class ThisModule { }

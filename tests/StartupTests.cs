@@ -19,7 +19,7 @@ public unsafe class StartupTests {
 
     [Fact]
     public void StartRegistersResourcesAndUnloadRunsTheExitCallbacksOnce() {
-        b.LanguageSupport languageSupport;
+        CrtImplementationDetails.LanguageSupport languageSupport;
         Module1.AllocateHandle(&languageSupport);
         Module1.StartNativeModule(&languageSupport);
         Module1.FreeHandle(&languageSupport);
