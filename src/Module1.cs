@@ -1189,8 +1189,7 @@ internal partial class Module1 {
     }
     internal static unsafe void* PlacementNew(uint size, void* _Where) {
         // Placement new allocates nothing and returns the caller's storage, so size is ignored.
-        void* instance = _Where;
-        return instance;
+        return _Where;
     }
     internal static unsafe void delete(void* instance, void* _Where) {
     }
@@ -1200,8 +1199,7 @@ internal partial class Module1 {
     }
     internal static unsafe QStringList* AppendStringList(QStringList* instance, QString* str) {
         AppendToStringList((QList<QString>*)instance, str);
-        QStringList* _ReturnValue = instance;
-        return _ReturnValue;
+        return instance;
     }
     internal static unsafe void DestroyStringList(QStringList* instance) {
         ReleaseStringList((QList<QString>*)instance);
@@ -1300,8 +1298,7 @@ internal partial class Module1 {
         qt_noop();
         // Element bytes start 16 bytes past the data header pointer, so index 0 is at header+16
         // and index i is at header+16+i. No bounds check is made here.
-        sbyte* _ReturnValue = (sbyte*)(*(int*)instance + 16 + i);
-        return _ReturnValue;
+        return (sbyte*)(*(int*)instance + 16 + i);
     }
     internal static unsafe void EnsureUnshared(QList<QString>* instance) {
         // A count other than 1 means the data is shared, so the list is copied before mutable
@@ -1338,8 +1335,7 @@ internal partial class Module1 {
         if ((dealloc & 1U) != 0U) {
             delete((void*)instance);
         }
-        void* _ReturnValue = instance;
-        return _ReturnValue;
+        return instance;
     }
     /// <summary>
     /// Copies the stored path out of the dialog into the caller's string; the dialog's copy stays
@@ -1721,25 +1717,21 @@ internal partial class Module1 {
     }
     internal static unsafe QStringList* AssignStringList(QStringList* @this, QStringList* l) {
         ShareStringList((QList<QString>*)@this, (QList<QString>*)l);
-        QStringList* _ReturnValue = @this;
-        return _ReturnValue;
+        return @this;
     }
     internal static unsafe int GetAlignmentValue(QFlags<Qt.AlignmentFlag>* instance) {
-        int _ReturnValue = *(int*)instance;
-        return _ReturnValue;
+        return *(int*)instance;
     }
     internal static unsafe QByteArray* AssignByteArray(QByteArray* @this, QByteArray* r) {
         ShareByteArray(@this, r);
-        QByteArray* _ReturnValue = @this;
-        return _ReturnValue;
+        return @this;
     }
     internal static unsafe QString* GetStringAt(QList<QString>* instance, int i) {
         qt_noop();
         // Detaching happens before the element pointer is taken, so a write through the returned
         // string cannot affect other lists sharing the data.
         EnsureUnshared(instance);
-        QString* _ReturnValue = GetNodeString((QList<QString>.Node*)ListAt((QListData*)instance, i));
-        return _ReturnValue;
+        return GetNodeString((QList<QString>.Node*)ListAt((QListData*)instance, i));
     }
     internal static unsafe void SetByteAt(QByteArray* instance, int n, sbyte* t) {
         qt_noop();
@@ -1757,14 +1749,12 @@ internal partial class Module1 {
         EnsureDetached(instance);
         // Returns a pointer 16 bytes into the data block, after detaching, so callers may write
         // through it.
-        sbyte* _ReturnValue = (sbyte*)(*(int*)instance + 16);
-        return _ReturnValue;
+        return (sbyte*)(*(int*)instance + 16);
     }
     internal static unsafe int GetHeaderSize(QByteArray* instance) {
         // Always evaluates to 17 regardless of the instance address: the header size plus one
         // terminating byte.
-        int _ReturnValue = (int)((nint)instance + 17 - (nint)instance);
-        return _ReturnValue;
+        return (int)((nint)instance + 17 - (nint)instance);
     }
     internal static unsafe void EnsureDetached(QByteArray* instance) {
         // Only a reference count of exactly 1 avoids a copy; any shared or static block is
@@ -1781,8 +1771,7 @@ internal partial class Module1 {
     internal static unsafe QVectorData* AllocateArray(QByteArray* instance, int alloc) {
         // Allocates header plus alloc-1 bytes, since the 17 already includes one byte. For
         // example, alloc=10 requests 26 bytes.
-        QVectorData* _ReturnValue = (QVectorData*)(qMalloc((uint)(GetHeaderSize(instance) + (alloc - 1))));
-        return _ReturnValue;
+        return (QVectorData*)qMalloc((uint)(GetHeaderSize(instance) + (alloc - 1)));
     }
     /// <summary>
     /// Forwards to the base dialog first. A negative id means the base consumed the call.
