@@ -33,23 +33,23 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe int MakeVtable(string className, string[] slots, QtMetacallFunction metacall, CloseEventFunction closeEvent) {
         var strings = new System.Text.StringBuilder(className + "\0\0");
-        uint[] data = new uint[10 + 5 * slots.Length + 1];
-        data[0] = 1U;
-        data[4] = (uint)slots.Length;
-        data[5] = 10U;
+        int[] data = new int[10 + 5 * slots.Length + 1];
+        data[0] = 1;
+        data[4] = slots.Length;
+        data[5] = 10;
         for (int i = 0; i < slots.Length; i++) {
-            data[10 + 5 * i] = (uint)strings.Length;
-            data[10 + 5 * i + 1] = (uint)className.Length + 1U;
-            data[10 + 5 * i + 2] = (uint)className.Length + 1U;
-            data[10 + 5 * i + 3] = (uint)className.Length + 1U;
-            data[10 + 5 * i + 4] = 0x0aU;
+            data[10 + 5 * i] = strings.Length;
+            data[10 + 5 * i + 1] = className.Length + 1;
+            data[10 + 5 * i + 2] = className.Length + 1;
+            data[10 + 5 * i + 3] = className.Length + 1;
+            data[10 + 5 * i + 4] = 0x0a;
             strings.Append(slots[i] + "\0");
         }
         int* metaObject = (int*)qMalloc(16U);
         metaObject[0] = 0;
         metaObject[1] = (int)CString(strings.ToString());
         metaObject[2] = (int)qMalloc((uint)(data.Length * 4));
-        Marshal.Copy((int[])(object)data, 0, (System.IntPtr)metaObject[2], data.Length);
+        Marshal.Copy(data, 0, (System.IntPtr)metaObject[2], data.Length);
         metaObject[3] = 0;
         vtableDelegates.Add(metacall);
         System.IntPtr* vtable = (System.IntPtr*)qMalloc((uint)(3 * System.IntPtr.Size));

@@ -131,22 +131,21 @@ internal partial class Module1 {
         encodedEnd = null;
         ReleaseReference();
     }
-    internal static void ThrowModuleLoadException(string p0, System.Exception p1) {
-        throw new System.Exception(p0, p1);
+    internal static void ThrowModuleLoadException(string message, System.Exception innerException) {
+        throw new System.Exception(message, innerException);
     }
-    internal static void ThrowModuleLoadException(string p0) {
-        throw new System.Exception(p0);
+    internal static void ThrowModuleLoadException(string message) {
+        throw new System.Exception(message);
     }
     internal static void RaiseModuleLoadFailure() {
         throw new System.Exception("The C++ module failed to load.\n");
     }
-    internal static void ThrowNestedModuleLoadException(System.Exception p0, System.Exception p1) {
-        // p0 made the start-up fail; p1 followed while undoing it.
-        throw new System.Exception("The C++ module failed to load, and undoing the start-up failed too: " + (p1 == null ? "a non-exception was thrown." : p1.Message), p0);
+    internal static void ThrowNestedModuleLoadException(System.Exception startupException, System.Exception undoException) {
+        throw new System.Exception("The C++ module failed to load, and undoing the start-up failed too: " + (undoException == null ? "a non-exception was thrown." : undoException.Message), startupException);
     }
-    internal static void RegisterDomainUnloadHandler(System.EventHandler p0) {
-        System.AppDomain.CurrentDomain.DomainUnload += p0;
-        System.AppDomain.CurrentDomain.ProcessExit += p0;
+    internal static void RegisterDomainUnloadHandler(System.EventHandler handler) {
+        System.AppDomain.CurrentDomain.DomainUnload += handler;
+        System.AppDomain.CurrentDomain.ProcessExit += handler;
     }
     /// <summary>
     /// The start: the module start-up, then the application and the main window, until the event

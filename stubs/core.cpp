@@ -39,8 +39,8 @@ STUB bool AtomicRef(int *p) { return __atomic_add_fetch(p, 1, __ATOMIC_SEQ_CST) 
 STUB bool AtomicDeref(int *p) { return __atomic_sub_fetch(p, 1, __ATOMIC_SEQ_CST) != 0; }
 
 STUB void *ConstructString(void *s, const char *text) { return setStr(s, QString::fromLatin1(text)); }
-STUB void *ConstructString2(void *s, void *other) { return setStr(s, str(other)); }
-STUB void *ConstructString3(void *s) { return setStr(s, QString()); }
+STUB void *ConstructStringCopy(void *s, void *other) { return setStr(s, str(other)); }
+STUB void *ConstructNullString(void *s) { return setStr(s, QString()); }
 STUB void ReleaseString(void *s) { freeRec<QString>(s); }
 STUB bool IsStringEmpty(void *s) { return str(s).isEmpty(); }
 STUB bool StringEquals(void *s, const char *text) { return str(s) == QString::fromLatin1(text); }
@@ -83,8 +83,8 @@ STUB void **AppendListNode(void *list) {
 }
 
 STUB void *ConstructVariant(void *v) { return setRec(v, QVariant()); }
-STUB void *ConstructVariant2(void *v, void *s) { return setRec(v, QVariant(str(s))); }
-STUB void *ConstructVariant4(void *v, int i) { return setRec(v, QVariant(i)); }
+STUB void *ConstructStringVariant(void *v, void *s) { return setRec(v, QVariant(str(s))); }
+STUB void *ConstructIntVariant(void *v, int i) { return setRec(v, QVariant(i)); }
 STUB void DestroyVariant(void *v) { freeRec<QVariant>(v); }
 STUB uint32_t VariantToUInt(void *v, bool *ok) { return rec<QVariant>(v).toUInt(ok); }
 STUB void *VariantToString(void *v, void *result) { return setStr(result, rec<QVariant>(v).toString()); }
