@@ -93,7 +93,7 @@ internal partial class Module1 {
         FS2PropDialog* dialog = NewFs2PropDialog((QWidget*)instance);
         ApplyFs2Path(dialog, (QString*)((nint)instance + 20));
         if (ExecDialog((QDialog*)dialog) == 1) {
-            SetFs2Path(dialog, (QString*)((nint)instance + 20));
+            GetFs2Path(dialog, (QString*)((nint)instance + 20));
         }
         DeleteFs2PropDialog(dialog);
     }

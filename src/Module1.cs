@@ -1341,7 +1341,7 @@ internal partial class Module1 {
     /// Copies the stored path out of the dialog into the caller's string; the dialog's copy stays
     /// unchanged.
     /// </summary>
-    internal static unsafe void SetFs2Path(FS2PropDialog* instance, QString* fs2path) {
+    internal static unsafe void GetFs2Path(FS2PropDialog* instance, QString* fs2path) {
         AssignString(fs2path, (QString*)(*(int*)((nint)instance + 20)));
     }
     internal static unsafe void ApplyFs2Path(FS2PropDialog* instance, QString* fs2path) {

@@ -26,11 +26,11 @@ public unsafe class DialogTests {
         Module1.SetLineEditText((QLineEdit*)Field(dialog, 24 + 4), &edited);
         Queue(Field(dialog, 24 + 12), "1rejected()");
         Assert.Equal(0, Module1.ExecDialog((QDialog*)dialog));
-        Module1.SetFs2Path(dialog, &kept);
+        Module1.GetFs2Path(dialog, &kept);
         Assert.True(Gui.Holds(&kept, "/tmp/a.fs2"));
         Queue(Field(dialog, 24 + 12), "1accepted()");
         Assert.Equal(1, Module1.ExecDialog((QDialog*)dialog));
-        Module1.SetFs2Path(dialog, &kept);
+        Module1.GetFs2Path(dialog, &kept);
         Assert.True(Gui.Holds(&kept, "/tmp/b.fs2"));
         Module1.DeleteFs2PropDialog(dialog);
         foreach (QString s in new[] { path, edited, kept, shown }) Module1.ReleaseString(&s);
