@@ -85,9 +85,9 @@ internal partial class Module1 {
     internal static unsafe void DeleteFs2PropDialog(FS2PropDialog* instance) {
         QString* path = (QString*)(*(int*)((nint)instance + 20));
         ReleaseString(path);
-        delete((void*)path);
+        delete(path);
         DestroyDialog((QDialog*)instance);
-        delete((void*)instance);
+        delete(instance);
     }
     internal static unsafe void ShowFs2Settings(MidaTec* instance) {
         FS2PropDialog* dialog = NewFs2PropDialog((QWidget*)instance);
@@ -206,7 +206,7 @@ internal partial class Module1 {
         delete((void*)(*(int*)((nint)dialog + 20)));
         delete((void*)(*(int*)((nint)dialog + 24)));
         DestroyDialog((QDialog*)dialog);
-        delete((void*)dialog);
+        delete(dialog);
     }
     /// <summary>
     /// The About dialog: ui at +20 (+0 the logo, +4 the text, +8 the OK button box, +12 the
@@ -245,6 +245,6 @@ internal partial class Module1 {
         mcepAboutDialog* dialog = NewAboutDialog((QWidget*)instance);
         ExecDialog((QDialog*)dialog);
         DestroyDialog((QDialog*)dialog);
-        delete((void*)dialog);
+        delete(dialog);
     }
 }

@@ -1315,7 +1315,7 @@ internal partial class Module1 {
         // The block is freed only once the reference count reads 0; otherwise another holder still
         // shares it.
         if (AtomicEquals((QBasicAtomicInt*)data, 0)) {
-            qFree((void*)data);
+            qFree(data);
         }
     }
     internal static unsafe void DestroyNodeRange(QList<QString>* instance, QList<QString>.Node* from, QList<QString>.Node* to) {
@@ -1333,7 +1333,7 @@ internal partial class Module1 {
         // Bit 0 of dealloc decides whether the QString object itself is deleted after its data is
         // released. Other bits are ignored.
         if ((dealloc & 1U) != 0U) {
-            delete((void*)instance);
+            delete(instance);
         }
         return instance;
     }
@@ -1766,7 +1766,7 @@ internal partial class Module1 {
     internal static unsafe void FreeArrayData(QByteArray* instance, QByteArray.Data* d) {
         // Byte array data is a single allocation with no per-element cleanup, so freeing the block
         // is enough.
-        qFree((void*)d);
+        qFree(d);
     }
     internal static unsafe QVectorData* AllocateArray(QByteArray* instance, int alloc) {
         // Allocates header plus alloc-1 bytes, since the 17 already includes one byte. For

@@ -175,7 +175,7 @@ internal partial class Module1 {
         ShowWidget((QWidget*)window);
         int result = ExecApplication();
         DestroyMainWindow((QMainWindow*)window);
-        delete((void*)window);
+        delete(window);
         DestroyApplication(application);
         return result;
     }

@@ -21,7 +21,7 @@ public unsafe class MainWindowTests {
 
     static void Delete(MidaTec* window) {
         Module1.DestroyMainWindow((QMainWindow*)window);
-        Module1.delete((void*)window);
+        Module1.delete(window);
     }
 
     [Fact]
